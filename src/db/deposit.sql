@@ -16,7 +16,6 @@ CREATE TABLE Depositor (
 );
 CREATE TABLE [Transaction] (
     Tran_ID INTEGER PRIMARY KEY,
-    Tran_Dep_ID INTEGER REFERENCES Depositor (Dep_ID),
     Tran_Acct_no TEXT,
     Tran_TotItems INTEGER,
     Tran_Date DATETIME,
@@ -58,4 +57,15 @@ CREATE TABLE payee_display (
     Payee_CheckNo TEXT,
     Payee_CheckAmt CURRENCY,
     Payee_Type TEXT
+);
+-- Payer contacts, per depositor (the payer contact reports).
+CREATE TABLE Payer (
+    Payer_ID INTEGER PRIMARY KEY,
+    Payer_Dep_ID INTEGER REFERENCES Depositor (Dep_ID),
+    Payer_Name TEXT,
+    Payer_Address TEXT,
+    Payer_City TEXT,
+    Payer_State TEXT,
+    Payer_Zip TEXT,
+    Payer_Phone TEXT
 );

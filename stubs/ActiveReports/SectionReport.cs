@@ -275,7 +275,13 @@ namespace GrapeCity.ActiveReports
                     }
                     grow = Math.Max(grow, height - sub.Height);
                 }
+                // A section grows to hold its visible controls, as the engine's CanGrow does.
                 float sectionHeight = section.Height + grow;
+                if (section.CanGrow)
+                {
+                    foreach (var control in section.Controls.Where(c => c.Visible && !(c is Line) && !(c is SubReport)))
+                        sectionHeight = Math.Max(sectionHeight, control.Top + control.Height);
+                }
 
                 bool pageSection = section is PageHeader || section is PageFooter;
                 if (!subreport && !pageSection)

@@ -9,8 +9,8 @@ namespace DepositSlipReports.Tests
     public class RptTransDetTests
     {
         private const string Deposits =
-            "INSERT INTO [Transaction] VALUES (1, 1, '12d34', 2, '2026-03-02 00:00:00', 20, 1);" +
-            "INSERT INTO [Transaction] VALUES (2, 1, '12d34', 1, '2026-03-09 00:00:00', NULL, 1);" +
+            "INSERT INTO [Transaction] VALUES (1, '12d34', 2, '2026-03-02 00:00:00', 20, 1);" +
+            "INSERT INTO [Transaction] VALUES (2, '12d34', 1, '2026-03-09 00:00:00', NULL, 1);" +
             "INSERT INTO SaveFile VALUES (1, 'Chapel', '');" +
             "INSERT INTO SaveFile VALUES (2, 'Chapel', '');" +
             "INSERT INTO Payee VALUES (1, 1, 1, 'Adams', '', '', '', '101', 100, '03/01/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
