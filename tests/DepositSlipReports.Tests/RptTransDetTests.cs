@@ -1,7 +1,3 @@
-using System.Globalization;
-using System.Threading;
-using GrapeCity.ActiveReports.DepositSlip;
-using GrapeCity.ActiveReports.DepositSlip.reports;
 using Xunit;
 
 namespace DepositSlipReports.Tests
@@ -20,16 +16,13 @@ namespace DepositSlipReports.Tests
         [Fact]
         public void DepositTotalsTakeOffLessCash()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            DepUtilities.appPath = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits);
-            var rpt = new RptTransDet { appPath = DepUtilities.appPath, Text1 = "03/01/2026", Text7 = "03/31/2026", Text2 = "", DBCombo4 = "ALL", AppMajor = "3", AppMinor = "2", AppRevision = "8" };
-            RptCanceled.SetRptCanceled = false;
-            rpt.Run();
+            var folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits);
+            var shown = TestData.Start(TestData.Argument("RptTransDet", folder));
 
-            Assert.True(RptCanceled.SetRptCanceled);
-            Assert.Equal(new[] { "$20.00", "$0.00" }, TestData.After(rpt.Document, "Less Cash:"));
-            Assert.Equal(new[] { "$130.00", "$200.00" }, TestData.After(rpt.Document, "Deposit Total:"));
-            Assert.Equal(new[] { "$330.00" }, TestData.After(rpt.Document, "Grand Total:"));
+            Assert.Equal("Transaction Details", shown.Title);
+            Assert.Equal(new[] { "$20.00", "$0.00" }, TestData.After(shown.Document, "Less Cash:"));
+            Assert.Equal(new[] { "$130.00", "$200.00" }, TestData.After(shown.Document, "Deposit Total:"));
+            Assert.Equal(new[] { "$330.00" }, TestData.After(shown.Document, "Grand Total:"));
         }
     }
 }

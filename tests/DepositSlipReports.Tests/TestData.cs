@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Fenlenix.EZDeopsitSlip;
 using GrapeCity.ActiveReports.Document;
+using GrapeCity.ActiveReports.Document.Section;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -44,45 +47,103 @@ namespace DepositSlipReports.Tests
             }
         }
 
-        /// <summary>The texts of a page, top to bottom, left to right.</summary>
-        public static List<string> Texts(SectionDocument document, int page = 0)
+        /// <summary>The texts of all pages, page by page, top to bottom, left to right.</summary>
+        public static List<string> Texts(SectionDocument document)
         {
-            return document.Pages[page].Items.Where(i => i.Text != null)
-                .OrderBy(i => Math.Round(i.Top, 3)).ThenBy(i => i.Left).Select(i => i.Text).ToList();
+            return Items(document).Select(i => i.Text).ToList();
+        }
+
+        private static IEnumerable<PageItem> Items(SectionDocument document)
+        {
+            return document.Pages.SelectMany((p, n) => p.Items.Where(i => i.Text != null)
+                .OrderBy(i => Math.Round(i.Top, 3)).ThenBy(i => i.Left).Select(i => new { n, i }))
+                .Select(x => x.i);
+        }
+
+        /// <summary>Each line of the pages as one text: its items left to right, joined by spaces.</summary>
+        public static List<string> Lines(SectionDocument document)
+        {
+            return document.Pages.SelectMany(p => p.Items.Where(i => i.Text != null).GroupBy(i => Math.Round(i.Top, 2))
+                .OrderBy(g => g.Key).Select(g => string.Join(" ", g.OrderBy(i => i.Left).Select(i => i.Text)))).ToList();
+        }
+
+        /// <summary>The names of the items the pages show.</summary>
+        public static List<string> Names(SectionDocument document)
+        {
+            return document.Pages.SelectMany(p => p.Items).Select(i => i.Name).ToList();
         }
 
         /// <summary>The text that follows each item with this caption, in page order.</summary>
-        public static List<string> After(SectionDocument document, string caption, int page = 0)
+        public static List<string> After(SectionDocument document, string caption)
         {
-            var texts = Texts(document, page);
+            var texts = Texts(document);
             return texts.Select((t, i) => t == caption && i + 1 < texts.Count ? texts[i + 1] : null).Where(t => t != null).ToList();
         }
 
-        /// <summary>The texts on one line of a page: the items whose top is that of the item with this text.</summary>
-        public static List<string> LineOf(SectionDocument document, string text, int page = 0)
+        /// <summary>The texts on the line of the first item with this text.</summary>
+        public static List<string> LineOf(SectionDocument document, string text)
         {
-            var items = document.Pages[page].Items;
-            var item = items.First(i => i.Text == text);
-            return items.Where(i => i.Text != null && Math.Abs(i.Top - item.Top) < 0.01)
+            var page = document.Pages.First(p => p.Items.Any(i => i.Text == text));
+            var item = page.Items.First(i => i.Text == text);
+            return page.Items.Where(i => i.Text != null && Math.Abs(i.Top - item.Top) < 0.01)
                 .OrderBy(i => i.Left).Select(i => i.Text).ToList();
         }
 
-        /// <summary>Runs the action while a timer closes any message box it opens; returns their texts.</summary>
-        public static List<string> ClosingMessageBoxes(Action action)
+        /// <summary>
+        /// The argument string the deposit-slip application passes, for this report over this data
+        /// folder; fields set by index replace the sample values.
+        /// </summary>
+        public static string Argument(string report, string folder, params (int Index, string Value)[] set)
         {
-            var shown = new List<string>();
+            var fields = new[]
+            {
+                "9", "1", "order by Payee_Item", "", "12d34", "u1", "1", "", "False", "True", "True", "12 Church St| Springfield",
+                "250.00", "Grace Chapel", "c021000021c 12d34c", "First Community Bank", "100 Main St", "Springfield| IL 62701", "",
+                "3", "December 14", "2026", "1", "230.00", "20.00", "0", "250.00", "12/14/2026", "3", "2", "8", folder, "1", "1",
+                report, "03/01/2026", "ALL", "03/31/2026", "ALL", "ALL", "ALL"
+            };
+            foreach (var field in set) fields[field.Index] = field.Value;
+            return string.Join(",", fields);
+        }
+
+        /// <summary>What a start showed: the form's title, the viewer's document, the message boxes.</summary>
+        public class Shown
+        {
+            public string Title;
+            public SectionDocument Document;
+            public List<string> Messages = new List<string>();
+        }
+
+        /// <summary>
+        /// Starts the program's Main with the argument; a timer reads the form's title and viewer
+        /// document once it shows, then closes it and any message box left open.
+        /// </summary>
+        public static Shown Start(string argument)
+        {
+            var shown = new Shown();
+            var main = typeof(StartupForm).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var viewer = typeof(StartupForm).GetField("arvMain", BindingFlags.NonPublic | BindingFlags.Instance);
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        shown.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                        if (form is StartupForm)
+                        {
+                            if (!form.Visible) continue;
+                            shown.Title = form.Text;
+                            shown.Document = ((GrapeCity.ActiveReports.Viewer.Win.Viewer)viewer.GetValue(form)).Document;
+                        }
+                        else
+                        {
+                            shown.Messages.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                        }
                         form.Close();
                     }
                 };
                 timer.Start();
-                action();
+                main.Invoke(null, new object[] { new[] { argument } });
             }
             return shown;
         }

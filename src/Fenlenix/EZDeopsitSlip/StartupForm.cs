@@ -925,6 +925,8 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.groupFooter1 = groupFooter1;
 				rpt.blnDisplayroute = blnDisplayroute;
 				rpt.blnPrintAtTop = blnPrintAtTop;
+				rpt.blnPrintContact = blnPrintContact;
+				rpt.label36Print = label36Print;
 
 				connectStrngDeposit = DepUtilities.GetDepositConnectString();
 				DataTable dTable = new DataTable("payee_display");
