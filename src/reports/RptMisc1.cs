@@ -134,9 +134,10 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
               
            
 
-                // The check-type code is a short form of payee_type taken from the first result
-                // row. A value not listed leaves Field39 unchanged.
-                switch (Data1.Tables[0].Rows[0]["payee_type"].ToString() )
+                // The check-type code is a short form of the printed row's payee_type (FetchData has
+                // already moved on, so that row is _RowCounter - 1). A value not listed leaves
+                // Field39 unchanged.
+                switch (Data1.Tables[0].Rows[_RowCounter - 1]["payee_type"].ToString() )
                     {
                         case "Check - Personal":
                             Field39.Text = "C-Per";

@@ -178,15 +178,16 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		}
 
 		/// <summary>
-		/// Runs for each detail row. It fills the Check Type column from the payee_type value in
-		/// the first row of the parms table, mapping it to a short code, for example "Check -
-		/// Business" to "C-Bus". A value that matches no case leaves Field39 with its earlier text.
+		/// Runs for each detail row. It fills the Check Type column from the payee_type value of
+		/// the printed row (FetchData has already moved on, so that row is _RowCounter - 1),
+		/// mapping it to a short code, for example "Check - Business" to "C-Bus". A value that
+		/// matches no case leaves Field39 with its earlier text.
 		/// </summary>
 		private void Detail_Format(object sender, EventArgs eArgs)
 		{
             try
             {
-                switch (_rsParms.Tables[0].Rows[0]["payee_type"].ToString())
+                switch (Data1.Tables[0].Rows[_RowCounter - 1]["payee_type"].ToString())
                 {
                     case "Check - Personal":
                         Field39.Text = "C-Per";

@@ -219,6 +219,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 			this.Detail.Height = 0.1458334F;
 			this.Detail.KeepTogether = true;
 			this.Detail.Name = "Detail";
+			this.Detail.Format += new System.EventHandler(this.Detail_Format);
 			// 
 			// Field11
 			// 
@@ -815,14 +816,15 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		}
 
 		/// <summary>
-		/// Nothing in the initialization shown attaches this handler to Detail.Format.
+		/// Runs for each detail row: the Check Type column gets the short code of the printed row's
+		/// payee_type (FetchData has already moved on, so that row is _RowCounter - 1).
 		/// </summary>
 		private void Detail_Format(object sender, EventArgs eArgs)
 		{
 			try
 			{
 				// set the ovewrite Field to correctly Detail descr
-				switch (this.Data1.Tables[0].Rows[0]["payee_type"].ToString())
+				switch (this.Data1.Tables[0].Rows[this._RowCounter - 1]["payee_type"].ToString())
 				{
 					case "Check - Personal":
 						this.Field39.Text = "C-Per";
