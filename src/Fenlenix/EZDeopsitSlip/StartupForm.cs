@@ -1127,7 +1127,7 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.lblRouting = lblRouting;
 				rpt.lblBankName = lblBankName;
 				rpt.lblBankAddress = lblBankAddress;
-				rpt.lblBankAddr2 = lblBankAddress;
+				rpt.lblBankAddr2 = lblBankAddr2;
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
@@ -1154,7 +1154,7 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.lblRouting = lblRouting;
 				rpt.lblBankName = lblBankName;
 				rpt.lblBankAddress = lblBankAddress;
-				rpt.lblBankAddr2 = lblBankAddress;
+				rpt.lblBankAddr2 = lblBankAddr2;
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
@@ -1181,7 +1181,7 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.lblRouting = lblRouting;
 				rpt.lblBankName = lblBankName;
 				rpt.lblBankAddress = lblBankAddress;
-				rpt.lblBankAddr2 = lblBankAddress;
+				rpt.lblBankAddr2 = lblBankAddr2;
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
