@@ -137,7 +137,9 @@ namespace DepositSlipReports.Tests
                         }
                         else
                         {
-                            shown.Messages.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                            // A message box paints its text: read it from the form's own string fields.
+                            shown.Messages.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                                .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))));
                         }
                         form.Close();
                     }

@@ -1,0 +1,86 @@
+using System.Linq;
+using Xunit;
+
+namespace DepositSlipReports.Tests
+{
+    /// <summary>Deposit Summary, Account Summary and Payer Deposit History, started from Main.</summary>
+    public class DataReportTests
+    {
+        private const string Deposits =
+            "INSERT INTO [Transaction] VALUES (1, '12d34', 2, '2026-03-02 00:00:00', 20, 1);" +
+            "INSERT INTO [Transaction] VALUES (2, '98765', 1, '2026-03-05 00:00:00', NULL, 1);" +
+            "INSERT INTO [Transaction] VALUES (3, '98765', 1, '2026-03-31 00:00:00', NULL, 1);" +
+            "INSERT INTO [Transaction] VALUES (4, '98765', 1, '2026-03-20 00:00:00', NULL, 0);" +
+            "INSERT INTO SaveFile VALUES (1, 'Chapel', '');" +
+            "INSERT INTO SaveFile VALUES (2, 'Rentals', '');" +
+            "INSERT INTO SaveFile VALUES (3, 'Rentals', '');" +
+            "INSERT INTO Payee VALUES (1, 1, 1, 'Adams', '', '', '', '101', 100, '03/01/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO Payee VALUES (2, 1, 1, 'Baker', '', '', '', '102', 50, '03/01/2026', 'Cash', 'Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO Payee VALUES (3, 2, 2, 'Evans', '', '', '', '310', 900, '03/04/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO Payee VALUES (4, 3, 2, 'Ford', '', '', '', '77', 500, '03/30/2026', 'Check - Cashier', 'Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO Payee VALUES (5, 4, 2, 'Ford', '', '', '', '78', 999, '03/19/2026', 'Check - Cashier', 'Income', 0, 0, 0, 0, 0);";
+
+        private static readonly string Folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits);
+
+        [Fact]
+        public void DepositSummaryListsSavedDepositsWithTotals()
+        {
+            var shown = TestData.Start(TestData.Argument("RptTransSum", Folder));
+
+            Assert.Equal("Deposit Summary", shown.Title);
+            var lines = TestData.Lines(shown.Document);
+            var first = lines.IndexOf("Date Save File Bank Account Items Less Cash Total");
+            Assert.Equal(new[]
+            {
+                "03/02/2026 Chapel First Community Bank 12 34 2 $20.00 $130.00",
+                "03/05/2026 Rentals Lakeside Savings 98765 1 $900.00",
+                "03/31/2026 Rentals Lakeside Savings 98765 1 $500.00",
+                "Grand Total: $1,530.00"
+            }, lines.Skip(first + 1).Take(4));
+
+            shown = TestData.Start(TestData.Argument("RptTransSum", Folder, (38, "Rentals"), (35, "03/31/2026")));
+            Assert.Equal("Grand Total: $500.00", TestData.Lines(shown.Document).First(l => l.StartsWith("Grand")));
+        }
+
+        [Fact]
+        public void DepositSummaryWithNoDepositsInRangeIsCancelled()
+        {
+            var shown = TestData.Start(TestData.Argument("RptTransSum", Folder, (35, "01/01/2025"), (37, "01/31/2025")));
+
+            Assert.Null(shown.Document);
+            Assert.Contains(shown.Messages, m => m.Contains("did not find any records"));
+        }
+
+        [Fact]
+        public void AccountSummaryCountsAndSumsSavedDeposits()
+        {
+            var shown = TestData.Start(TestData.Argument("RptAcct2", Folder));
+
+            Assert.Equal("Account Summary", shown.Title);
+            var lines = TestData.Lines(shown.Document);
+            var first = lines.IndexOf("Depositor Bank Routing Account Deposits Total");
+            Assert.Equal(new[]
+            {
+                "Grace Chapel First Community Bank 021000021 12 34 1 $130.00",
+                "Oak Street Rentals Lakeside Savings 011000015 98765 2 $1,400.00",
+                "Totals: 3 $1,530.00"
+            }, lines.Skip(first + 1).Take(3));
+
+            shown = TestData.Start(TestData.Argument("RptAcct2", Folder, (38, "Oak Street Rentals (2)")));
+            Assert.Equal("Totals: 2 $1,400.00", TestData.Lines(shown.Document).First(l => l.StartsWith("Totals")));
+        }
+
+        [Fact]
+        public void PayerHistoryNarrowsToThePayer()
+        {
+            var shown = TestData.Start(TestData.Argument("RptHistsDet", Folder, (40, "Ford")));
+
+            Assert.Equal("Payer Deposit History Report", shown.Title);
+            var texts = TestData.Texts(shown.Document);
+            Assert.Contains("Ford", texts);
+            Assert.DoesNotContain("Evans", texts);
+            Assert.Contains("$500.00", texts);
+            Assert.DoesNotContain("$999.00", texts);
+        }
+    }
+}
