@@ -33,7 +33,6 @@ namespace GrapeCity.ActiveReports.Document.Section
         public float Top { get; set; }
         public float Width { get; set; }
         public float Height { get; set; }
-        public override string ToString() { return Text ?? Kind.ToString(); }
     }
 
     public class Page

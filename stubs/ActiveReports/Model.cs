@@ -118,7 +118,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         public Color BackColor { get; set; }
         public ControlCollection Controls { get; } = new ControlCollection();
         public event EventHandler Format;
-        internal void OnFormat(object report) { Format?.Invoke(this, EventArgs.Empty); }
+        internal void OnFormat() { Format?.Invoke(this, EventArgs.Empty); }
     }
 
     public class Detail : Section { }
@@ -167,8 +167,6 @@ namespace GrapeCity.ActiveReports.SectionReportModel
                 return field;
             }
         }
-
-        public bool Contains(string name) { return fields.ContainsKey(name); }
 
         internal Dictionary<string, object> Snapshot()
         {

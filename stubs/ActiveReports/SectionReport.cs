@@ -258,7 +258,7 @@ namespace GrapeCity.ActiveReports
             {
                 if (section == null) return;
                 foreach (var box in section.Controls.OfType<TextBox>()) Bind(box, record);
-                section.OnFormat(report);
+                section.OnFormat();
                 CheckCanceled();
                 if (!section.Visible) return;
 

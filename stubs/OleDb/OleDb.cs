@@ -13,15 +13,11 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
-        Boolean = 11,
-        Currency = 6,
         Date = 7,
-        Double = 5,
-        Integer = 3,
         VarWChar = 202
     }
 
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         private SqliteConnection connection;
 
@@ -61,11 +57,6 @@ namespace System.Data.OleDb
             if (connection == null) return;
             connection.Close();
             connection = null;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         internal SqliteConnection Sqlite
@@ -137,7 +128,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         public OleDbCommand(string commandText, OleDbConnection connection)
         {
@@ -149,8 +140,6 @@ namespace System.Data.OleDb
         public OleDbConnection Connection { get; set; }
         public int CommandTimeout { get; set; } = 30;
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
-
-        public void Dispose() { }
 
         /// <summary>The SQLite command for an open connection: SQL rewritten, `?` bound in order.</summary>
         internal SqliteCommand ToSqlite()
@@ -199,13 +188,6 @@ namespace System.Data.OleDb
 
     public class OleDbDataAdapter
     {
-        public OleDbDataAdapter() { }
-
-        public OleDbDataAdapter(OleDbCommand selectCommand)
-        {
-            SelectCommand = selectCommand;
-        }
-
         public OleDbCommand SelectCommand { get; set; }
 
         public int Fill(DataSet dataSet, string srcTable)
