@@ -61,16 +61,13 @@ namespace GrapeCity.ActiveReports
             }
             catch (ReportException)
             {
-                Document.Pages.Clear();
                 throw;
             }
             catch (Exception ex)
             {
-                Document.Pages.Clear();
                 throw new ReportException(ex.Message, ex);
             }
-            if (canceled) Document.Pages.Clear();
-            else Document.Pages.AddRange(layout.Pages);
+            if (!canceled) Document.Pages.AddRange(layout.Pages);
         }
 
         /// <summary>Runs this report inside another one's section: no pages, only its items.</summary>

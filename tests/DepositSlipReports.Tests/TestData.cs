@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Fenlenix.EZDeopsitSlip;
 using GrapeCity.ActiveReports.Document;
-using GrapeCity.ActiveReports.Document.Section;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -50,14 +49,8 @@ namespace DepositSlipReports.Tests
         /// <summary>The texts of all pages, page by page, top to bottom, left to right.</summary>
         public static List<string> Texts(SectionDocument document)
         {
-            return Items(document).Select(i => i.Text).ToList();
-        }
-
-        private static IEnumerable<PageItem> Items(SectionDocument document)
-        {
-            return document.Pages.SelectMany((p, n) => p.Items.Where(i => i.Text != null)
-                .OrderBy(i => Math.Round(i.Top, 3)).ThenBy(i => i.Left).Select(i => new { n, i }))
-                .Select(x => x.i);
+            return document.Pages.SelectMany(p => p.Items.Where(i => i.Text != null)
+                .OrderBy(i => Math.Round(i.Top, 3)).ThenBy(i => i.Left)).Select(i => i.Text).ToList();
         }
 
         /// <summary>Each line of the pages as one text: its items left to right, joined by spaces.</summary>
