@@ -1323,43 +1323,39 @@ namespace GrapeCity.ActiveReports.DepositSlip
             // footerTotal is the deposit total before less cash is taken off. It includes rows of
             // every category.
             footerTotal += Convert.ToDouble(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckAmt"].ToString());
-            // The check-type abbreviation is written only while the current deposit has a
-            // less-cash value. Otherwise Field39 keeps its bound Payee_CheckDte value.
-            if (hasLessCash)
+            // Every row writes its check-type abbreviation over the bound Payee_CheckDte value.
+            switch (Data1.Tables[0].Rows[_RowCounter - 1]["payee_type"].ToString())
             {
-                switch (Data1.Tables[0].Rows[_RowCounter - 1]["payee_type"].ToString())
-                {
-                    case "Check - Personal":
-                        Field39.Text = "C-Per";
-                        break;
-                    case "Check - Business":
-                        Field39.Text = "C-Bus";
-                        break;
-                    case "Check - Insurance":
-                        Field39.Text = "C-Ins";
+                case "Check - Personal":
+                    Field39.Text = "C-Per";
+                    break;
+                case "Check - Business":
+                    Field39.Text = "C-Bus";
+                    break;
+                case "Check - Insurance":
+                    Field39.Text = "C-Ins";
 
-                        break;
-                    case "Check - Cashier":
-                        Field39.Text = "C-Cas";
+                    break;
+                case "Check - Cashier":
+                    Field39.Text = "C-Cas";
 
-                        break;
-                    case "Money Order":
-                        Field39.Text = "MO";
+                    break;
+                case "Money Order":
+                    Field39.Text = "MO";
 
-                        break;
-                    case "Cash":
-                        Field39.Text = "Cash";
+                    break;
+                case "Cash":
+                    Field39.Text = "Cash";
 
-                        break;
-                    case "Coin":
-                        Field39.Text = "Coin";
+                    break;
+                case "Coin":
+                    Field39.Text = "Coin";
 
-                        break;
-                    case "Other":
-                        Field39.Text = "Other";
+                    break;
+                case "Other":
+                    Field39.Text = "Other";
 
-                        break;
-                }
+                    break;
             }
             // When the "ver" parameter is 9, the totals are hidden and Label40 is shown once
             // either limit is passed. The limits are more than 30 rows in the transaction table or
@@ -1395,9 +1391,24 @@ namespace GrapeCity.ActiveReports.DepositSlip
             {
                 if (Data1.Tables[0].Rows.Count > 0)
                 {
+                    // Less cash comes off both the deposit total and the grand total, once per
+                    // deposit, in whichever branch below prints it. For example, rows of 100 and
+                    // 50 with a less cash of 20 show a deposit total of 130, and the grand total
+                    // also drops by 20.
+                    if (hasLessCash)
+                    {
+                        footerTotal -= LessCashTotal;
+                        Field66.Text = string.Format("{0:C}", LessCashTotal);
+                        // Cleared here so the next deposit starts without less cash until one
+                        // of its own rows supplies it.
+                        hasLessCash = false;
+                        gTotal -= LessCashTotal;
+                        LessCashTotal = 0;
+                    }
                     // The reset happens only the first time the footer is formatted for a given
-                    // Tran_ID. If the engine formats the same footer again, the else branch
-                    // reprints the values without clearing them twice.
+                    // Tran_ID. Row _RowCounter - 1 is then the next deposit's first row; at the
+                    // last deposit it is that deposit's own row, whose Tran_ID was stored at the
+                    // footer before, so the else branch prints it without clearing.
                     if (gLastTranID != Data1.Tables[0].Rows[_RowCounter - 1]["tran_id"].ToString())
                     {
                         gLastTranID = Data1.Tables[0].Rows[_RowCounter - 1]["tran_id"].ToString();
@@ -1405,24 +1416,8 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         Field41.Text = string.Format("{0:C}", gNONIncome);
                         Field42.Text = string.Format("{0:C}", gTransfer);
                         Field43.Text = string.Format("{0:C}", gSec);
-                        // Less cash comes off both the deposit total and the grand total. For
-                        // example, rows of 100 and 50 with a less cash of 20 show a deposit total
-                        // of 130, and the grand total also drops by 20.
-                        if (hasLessCash)
-                        {
-                            footerTotal -= LessCashTotal;
-                            Field66.Text = string.Format("{0:C}", LessCashTotal);
-                            Field27.Text = string.Format("{0:C}", footerTotal);
-                            // Cleared here so the next deposit starts without less cash until one
-                            // of its own rows supplies it.
-                            hasLessCash = false;
-                            gTotal -= LessCashTotal;
-                            LessCashTotal = 0;
-                        }
-                        else
-                        {
-                            Field27.Text = string.Format("{0:C}", footerTotal);
-                        }
+                        Field44.Text = string.Format("{0:C}", gSub);
+                        Field27.Text = string.Format("{0:C}", footerTotal);
                         gIncome = 0;
                         gNONIncome = 0;
                         gTransfer = 0;
@@ -1436,6 +1431,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         Field41.Text = string.Format("{0:C}", gNONIncome);
                         Field42.Text = string.Format("{0:C}", gTransfer);
                         Field43.Text = string.Format("{0:C}", gSec);
+                        Field44.Text = string.Format("{0:C}", gSub);
                         Field27.Text = string.Format("{0:C}", footerTotal);
                     }
 
