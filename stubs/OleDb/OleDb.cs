@@ -192,16 +192,23 @@ namespace System.Data.OleDb
 
         public int Fill(DataSet dataSet, string srcTable)
         {
-            return Run(adapter => adapter.Fill(dataSet, srcTable));
+            return Run(adapter => adapter.Fill(dataSet, srcTable),
+                () => dataSet.Tables.Contains(srcTable) ? dataSet.Tables[srcTable] : dataSet.Tables.Add(srcTable));
         }
 
         public int Fill(DataTable dataTable)
         {
-            return Run(adapter => adapter.Fill(dataTable));
+            return Run(adapter => adapter.Fill(dataTable), () => dataTable);
         }
 
-        /// <summary>Opens a closed connection for the fill and closes it again, as Jet's adapter does.</summary>
-        private int Run(Func<SqliteDataAdapter, int> fill)
+        /// <summary>
+        /// Opens a closed connection for the fill and closes it again, as Jet's adapter does.
+        /// Mono.Data.Sqlite types a column with no declared type, such as Sum(...) AS Total, from
+        /// its first row, so a whole first sum would cut the later sums to whole numbers. Such a
+        /// column that holds a real number in any row is added as Double before the fill, and the
+        /// columns are put back in the query's order after it.
+        /// </summary>
+        private int Run(Func<SqliteDataAdapter, int> fill, Func<DataTable> table)
         {
             var connection = SelectCommand.Connection;
             bool opened = connection.State != ConnectionState.Open;
@@ -211,7 +218,21 @@ namespace System.Data.OleDb
                 using (var command = SelectCommand.ToSqlite())
                 using (var adapter = new SqliteDataAdapter(command))
                 {
-                    return fill(adapter);
+                    var names = new List<string>();
+                    var real = new HashSet<string>();
+                    using (var reader = command.ExecuteReader())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++) names.Add(reader.GetName(i));
+                        while (reader.Read())
+                            for (int i = 0; i < reader.FieldCount; i++)
+                                if (reader.GetDataTypeName(i) == "" && reader.GetFieldType(i) == typeof(double)) real.Add(names[i]);
+                    }
+                    foreach (var name in real)
+                        if (!table().Columns.Contains(name)) table().Columns.Add(name, typeof(double));
+                    int rows = fill(adapter);
+                    if (real.Count > 0)
+                        for (int i = 0; i < names.Count; i++) table().Columns[names[i]].SetOrdinal(i);
+                    return rows;
                 }
             }
             finally

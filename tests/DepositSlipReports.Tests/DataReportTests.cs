@@ -17,7 +17,7 @@ namespace DepositSlipReports.Tests
             "INSERT INTO Payee VALUES (1, 1, 1, 'Adams', '', '', '', '101', 100, '03/01/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
             "INSERT INTO Payee VALUES (2, 1, 1, 'Baker', '', '', '', '102', 50, '03/01/2026', 'Cash', 'Income', 0, 0, 0, 0, 0);" +
             "INSERT INTO Payee VALUES (3, 2, 2, 'Evans', '', '', '', '310', 900, '03/04/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
-            "INSERT INTO Payee VALUES (4, 3, 2, 'Ford', '', '', '', '77', 500, '03/30/2026', 'Check - Cashier', 'Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO Payee VALUES (4, 3, 2, 'Ford', '', '', '', '77', 500.25, '03/30/2026', 'Check - Cashier', 'Income', 0, 0, 0, 0, 0);" +
             "INSERT INTO Payee VALUES (5, 4, 2, 'Ford', '', '', '', '78', 999, '03/19/2026', 'Check - Cashier', 'Income', 0, 0, 0, 0, 0);";
 
         private static readonly string Folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits);
@@ -34,12 +34,12 @@ namespace DepositSlipReports.Tests
             {
                 "03/02/2026 Chapel First Community Bank 12 34 2 $20.00 $130.00",
                 "03/05/2026 Rentals Lakeside Savings 98765 1 $900.00",
-                "03/31/2026 Rentals Lakeside Savings 98765 1 $500.00",
-                "Grand Total: $1,530.00"
+                "03/31/2026 Rentals Lakeside Savings 98765 1 $500.25",
+                "Grand Total: $1,530.25"
             }, lines.Skip(first + 1).Take(4));
 
             shown = TestData.Start(TestData.Argument("RptTransSum", Folder, (38, "Rentals"), (35, "03/31/2026")));
-            Assert.Equal("Grand Total: $500.00", TestData.Lines(shown.Document).First(l => l.StartsWith("Grand")));
+            Assert.Equal("Grand Total: $500.25", TestData.Lines(shown.Document).First(l => l.StartsWith("Grand")));
         }
 
         [Fact]
@@ -62,12 +62,12 @@ namespace DepositSlipReports.Tests
             Assert.Equal(new[]
             {
                 "Grace Chapel First Community Bank 021000021 12 34 1 $130.00",
-                "Oak Street Rentals Lakeside Savings 011000015 98765 2 $1,400.00",
-                "Totals: 3 $1,530.00"
+                "Oak Street Rentals Lakeside Savings 011000015 98765 2 $1,400.25",
+                "Totals: 3 $1,530.25"
             }, lines.Skip(first + 1).Take(3));
 
             shown = TestData.Start(TestData.Argument("RptAcct2", Folder, (38, "Oak Street Rentals (2)")));
-            Assert.Equal("Totals: 2 $1,400.00", TestData.Lines(shown.Document).First(l => l.StartsWith("Totals")));
+            Assert.Equal("Totals: 2 $1,400.25", TestData.Lines(shown.Document).First(l => l.StartsWith("Totals")));
         }
 
         [Fact]
@@ -79,7 +79,7 @@ namespace DepositSlipReports.Tests
             var texts = TestData.Texts(shown.Document);
             Assert.Contains("Ford", texts);
             Assert.DoesNotContain("Evans", texts);
-            Assert.Contains("$500.00", texts);
+            Assert.Contains("$500.25", texts);
             Assert.DoesNotContain("$999.00", texts);
         }
     }
