@@ -928,9 +928,9 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					{
 						strSQL = strSQL + " and taxable like ?";
 						// With all files selected, the category is matched with LIKE on Text2
-						// followed by "*" and a trailing space. A specific file instead uses an
-						// exact "=" match on Text2.
-						sqlParams.Add(TextParameter("@taxable", this.Text2 + "* "));
+						// alone, no wildcard, so it finds the rows that the exact "=" match on
+						// Text2 finds for a specific file.
+						sqlParams.Add(TextParameter("@taxable", this.Text2));
 					}
 					strSQL = strSQL + @" and depositor.Delete_flag = false GROUP BY 
                                             depositor.dep_name, Payee.Payee_Name, payee.Taxable, Payee.Payee_Memo, Payee.Payee_Memo2, [Transaction].Tran_ID, Payee.Payee_Opt_Name, 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace DepositSlipReports.Tests
@@ -10,7 +11,10 @@ namespace DepositSlipReports.Tests
             "INSERT INTO SaveFile VALUES (1, 'Chapel', '');" +
             "INSERT INTO Payee VALUES (1, 1, 1, 'Adams', '', 'Tithe', 'General', '101', 100, '03/01/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);" +
             "INSERT INTO Payee VALUES (2, 1, 1, 'Baker', '', 'Tithe', 'General', '102', 50, '03/01/2026', 'Money Order', 'Income', 0, 0, 0, 0, 0);" +
-            "INSERT INTO Payee VALUES (3, 1, 1, 'Clark', '', 'Tithe', 'General', '', 30, '03/02/2026', 'Cash', 'Non Income', 0, 0, 0, 0, 0);";
+            "INSERT INTO Payee VALUES (3, 1, 1, 'Clark', '', 'Tithe', 'General', '', 30, '03/02/2026', 'Cash', 'Non Income', 0, 0, 0, 0, 0);" +
+            "INSERT INTO [Transaction] VALUES (2, '12d34', 1, '2026-03-09 00:00:00', NULL, 1);" +
+            "INSERT INTO SaveFile VALUES (2, 'Building', '');" +
+            "INSERT INTO Payee VALUES (4, 2, 1, 'Dunn', '', 'Gift', 'Roof', '104', 25, '03/08/2026', 'Check - Business', 'Income', 0, 0, 0, 0, 0);";
 
         private static readonly string Folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposit);
 
@@ -29,6 +33,13 @@ namespace DepositSlipReports.Tests
             Assert.EndsWith("MO Income $50.00", lines[baker]);
             Assert.EndsWith("Cash Non Income $30.00", lines[clark]);
             Assert.Equal(new[] { "$180.00" }, TestData.After(shown.Document, "Account Total:"));
+
+            shown = TestData.Start(TestData.Argument("RptTypeInc", Folder, (36, "Income")));
+            var names = TestData.Lines(shown.Document).Select(l => l.Split(' ')[0]).ToList();
+            Assert.Contains("Adams", names);
+            Assert.Contains("Dunn", names);
+            Assert.DoesNotContain("Clark", names);
+            Assert.Equal(new[] { "$175.00" }, TestData.After(shown.Document, "Account Total:"));
         }
 
         [Theory]
