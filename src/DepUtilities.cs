@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 
 namespace GrapeCity.ActiveReports.DepositSlip
 {
@@ -45,6 +46,29 @@ namespace GrapeCity.ActiveReports.DepositSlip
 		public static string PrinterName(DataSet parms)
 		{
 			return parms.Tables[0].Rows[0]["Printer"].ToString().Trim();
+		}
+
+		/// <summary>
+		/// The demo edition's limit, with the counts RptTransDet and RptTypeInc use: true when the
+		/// settings row's ver is 9 and the transaction table holds more than 30 rows or savefile
+		/// more than 20. Past it the reports hide their amount totals.
+		/// </summary>
+		public static bool DemoLimitPassed(DataSet parms)
+		{
+			if (Convert.ToInt16(parms.Tables[0].Rows[0]["ver"]) != 9)
+			{
+				return false;
+			}
+			OleDbConnection deposit = new OleDbConnection(GetDepositConnectString());
+			DataSet transactions = new DataSet();
+			DataSet saveFiles = new DataSet();
+			OleDbDataAdapter adapter = new OleDbDataAdapter();
+			adapter.SelectCommand = new OleDbCommand("Select count(tran_id) as TranTot from [transaction]", deposit);
+			adapter.Fill(transactions, "transaction");
+			adapter.SelectCommand = new OleDbCommand("Select count(savetransid) as TranTot from savefile", deposit);
+			adapter.Fill(saveFiles, "transaction");
+			return Convert.ToDouble(transactions.Tables[0].Rows[0]["trantot"].ToString()) > 30
+				|| Convert.ToDouble(saveFiles.Tables[0].Rows[0]["trantot"].ToString()) > 20;
 		}
 	}
 }

@@ -9,7 +9,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 {
 	/// <summary>
 	/// Only the MICR line of a deposit ticket, for printing onto pre-printed stock: the routing
-	/// line where a ticket has it, and the sales location line between "c" marks when one is given.
+	/// line where a ticket has it and, in edition 7, the sales location line between "c" marks when
+	/// one is given.
 	/// </summary>
 	public class MICROnly : GrapeCity.ActiveReports.SectionReport
 	{
@@ -130,7 +131,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 				}
 
 				this.Field24.Text = lblRouting;
-				if (sSalesLoc != null && sSalesLoc.Trim() != string.Empty)
+				// The sales location prints in edition 7 only, as on the other slips.
+				if (_rsParms.Tables[0].Rows.Count > 0 && _rsParms.Tables[0].Rows[0]["ver"].ToString() == "7" && sSalesLoc != null && sSalesLoc.Trim() != string.Empty)
 				{
 					this.Label58.Text = "c" + sSalesLoc + "c";
 				}

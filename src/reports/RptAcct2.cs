@@ -599,6 +599,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					Document.Printer.PrinterName = gPrinter;
 				}
 
+				// Past the demo edition's limit the total column and the grand total are hidden.
+				if (DepUtilities.DemoLimitPassed(_rsParms))
+				{
+					Field6.Visible = false;
+					Field8.Visible = false;
+				}
+
 				Label21.Text = string.Format("{0:MM/dd/yyyy}", DateTime.Today);
 				Label22.Text = "\u00a9 2005-" + DateTime.Now.Year + "   V" + AppMajor + "." + AppMinor + "." + AppRevision + "    Licensed to " + _rsParms.Tables[0].Rows[0]["Owner"].ToString() + " " + _rsParms.Tables[0].Rows[0]["Prod_Code"].ToString();
 			}

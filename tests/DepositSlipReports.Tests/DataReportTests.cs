@@ -71,6 +71,32 @@ namespace DepositSlipReports.Tests
         }
 
         [Fact]
+        public void DemoEditionPastThirtyTransactionsHidesTheAmountTotals()
+        {
+            var unsaved = string.Concat(Enumerable.Range(5, 27).Select(id => "INSERT INTO [Transaction] VALUES (" + id + ", '98765', 0, '2026-01-01 00:00:00', NULL, 0);"));
+            var folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits + unsaved);
+
+            var lines = TestData.Lines(TestData.Start(TestData.Argument("RptTransSum", folder)).Document);
+            var first = lines.IndexOf("Date Save File Bank Account Items Less Cash Total");
+            Assert.Equal(new[]
+            {
+                "03/02/2026 Chapel First Community Bank 12 34 2 $20.00",
+                "03/05/2026 Rentals Lakeside Savings 98765 1",
+                "03/31/2026 Rentals Lakeside Savings 98765 1",
+                "Grand Total:"
+            }, lines.Skip(first + 1).Take(4));
+
+            lines = TestData.Lines(TestData.Start(TestData.Argument("RptAcct2", folder)).Document);
+            first = lines.IndexOf("Depositor Bank Routing Account Deposits Total");
+            Assert.Equal(new[]
+            {
+                "Grace Chapel First Community Bank 021000021 12 34 1",
+                "Oak Street Rentals Lakeside Savings 011000015 98765 2",
+                "Totals: 3"
+            }, lines.Skip(first + 1).Take(3));
+        }
+
+        [Fact]
         public void PayerHistoryNarrowsToThePayer()
         {
             var shown = TestData.Start(TestData.Argument("RptHistsDet", Folder, (40, "Ford")));

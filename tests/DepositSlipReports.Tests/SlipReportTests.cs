@@ -28,13 +28,10 @@ namespace DepositSlipReports.Tests
         }
 
         [Fact]
-        public void MicrOnlyPrintsRoutingAndSalesLocation()
+        public void MicrOnlyPrintsRoutingButNoSalesLocationInTheDemoEdition()
         {
             var shown = TestData.Start(TestData.Argument("MICROnly", Folder, (3, "4455")));
             Assert.Equal("MICROnly", shown.Title);
-            Assert.Equal(new[] { "c4455c c021000021c 12d34c" }, TestData.Lines(shown.Document));
-
-            shown = TestData.Start(TestData.Argument("MICROnly", Folder, (3, " ")));
             Assert.Equal(new[] { "c021000021c 12d34c" }, TestData.Lines(shown.Document));
         }
 
