@@ -205,8 +205,8 @@ namespace System.Data.OleDb
         /// Opens a closed connection for the fill and closes it again, as Jet's adapter does.
         /// Mono.Data.Sqlite types a column with no declared type, such as Sum(...) AS Total, from
         /// its first row, so a whole first sum would cut the later sums to whole numbers. Such a
-        /// column that holds a real number in any row is added as Double before the fill, and the
-        /// columns are put back in the query's order after it.
+        /// column that holds a real number in any row is added as decimal before the fill, as
+        /// Jet's Currency sums are, and the columns are put back in the query's order after it.
         /// </summary>
         private int Run(Func<SqliteDataAdapter, int> fill, Func<DataTable> table)
         {
@@ -228,7 +228,7 @@ namespace System.Data.OleDb
                                 if (reader.GetDataTypeName(i) == "" && reader.GetFieldType(i) == typeof(double)) real.Add(names[i]);
                     }
                     foreach (var name in real)
-                        if (!table().Columns.Contains(name)) table().Columns.Add(name, typeof(double));
+                        if (!table().Columns.Contains(name)) table().Columns.Add(name, typeof(decimal));
                     int rows = fill(adapter);
                     if (real.Count > 0)
                         for (int i = 0; i < names.Count; i++) table().Columns[names[i]].SetOrdinal(i);
