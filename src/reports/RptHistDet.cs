@@ -1144,8 +1144,10 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 
 		/// <summary>
 		/// Writes the payer's category subtotals and total into the footer. When the payer name
-		/// differs from gLastPayee, the accumulators are zeroed after printing, so the next group
-		/// starts from 0. Otherwise the values are printed without a reset.
+		/// of row _RowCounter - 1 (the next group's first row, fetched before this footer) differs
+		/// from gLastPayee, gLastPayee takes that name and the accumulators are zeroed after
+		/// printing, so the next group starts from 0, even for a payer seen earlier. At the last
+		/// footer that row is the group's own, and the values are printed without a reset.
 		/// </summary>
 		private void GroupFooter1_Format(object sender, System.EventArgs eArgs)
 		{
@@ -1153,7 +1155,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 			{
 				if (gLastPayee != Data1.Tables[0].Rows[_RowCounter - 1]["payee_name"].ToString())
 				{
-					gLastPayee = Data1.Tables[0].Rows[0]["payee_name"].ToString();
+					gLastPayee = Data1.Tables[0].Rows[_RowCounter - 1]["payee_name"].ToString();
 					Field40.Text = String.Format("{0:C}", gIncome);
 					Field41.Text = String.Format("{0:C}", gNONIncome);
 					Field42.Text = String.Format("{0:C}", gTransfer);

@@ -107,6 +107,12 @@ namespace DepositSlipReports.Tests
             Assert.DoesNotContain("Evans", texts);
             Assert.Contains("$500.25", texts);
             Assert.DoesNotContain("$999.00", texts);
+
+            // All payers, by date: Adams comes back on 03/31 after Evans; each group totals its own rows.
+            var folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposits +
+                "INSERT INTO Payee VALUES (6, 3, 2, 'Adams', '', '', '', '79', 60, '03/30/2026', 'Check - Personal', 'Income', 0, 0, 0, 0, 0);");
+            shown = TestData.Start(TestData.Argument("RptHistsDet", folder));
+            Assert.Equal(new[] { "$100.00", "$50.00", "$900.00", "$60.00", "$500.25" }, TestData.After(shown.Document, "Total:"));
         }
     }
 }
