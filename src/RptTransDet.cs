@@ -1690,8 +1690,8 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         Label38.Text = "Memo";
                         break;
                     // For a user-defined type, the captions come from the UserDefined1, 3 and 4
-                    // columns of Parms_CL. This happens only when the table read into _rsTable has
-                    // no rows.
+                    // columns of the first row read into _rsTable: the UserDefined table, or
+                    // Parms_CL when there is none. With no row the designer captions stay.
                     case 99: //User defined
                         blnResult = CheckForUserDefinedTable();
 
@@ -1709,11 +1709,11 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         objDataAdapter4.SelectCommand = objCmdSelect2;
                         objDataAdapter4.Fill(_rsTable, "parms");
 
-                        if (_rsTable.Tables[0].Rows.Count == 0)
+                        if (_rsTable.Tables[0].Rows.Count > 0)
                         {
-                            Label31.Text = _rsParms.Tables[0].Rows[0]["UserDefined1"].ToString();
-                            Label37.Text = _rsParms.Tables[0].Rows[0]["UserDefined3"].ToString();
-                            Label38.Text = _rsParms.Tables[0].Rows[0]["UserDefined4"].ToString();
+                            Label31.Text = _rsTable.Tables[0].Rows[0]["UserDefined1"].ToString();
+                            Label37.Text = _rsTable.Tables[0].Rows[0]["UserDefined3"].ToString();
+                            Label38.Text = _rsTable.Tables[0].Rows[0]["UserDefined4"].ToString();
                         }
                         break;
                 }

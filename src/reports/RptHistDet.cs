@@ -1326,8 +1326,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 							Label37.Text = "Memo";
 							break;
 						// Type 99 takes header text from user settings. If the UserDefined table
-						// can be queried, it is loaded; otherwise parms_cl is loaded. The fallback
-						// labels from the settings row apply only when that load returns no rows.
+						// can be queried, it is loaded; otherwise parms_cl is loaded. The labels
+						// come from the first row of what was loaded; with no row they stay.
 						case 99:
 							blnChange = CheckForUserDefinedTable();
                             OleDbConnection paramsConn = new OleDbConnection(DepUtilities.GetParmsConnectString());
@@ -1345,11 +1345,11 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 
 							paramsDA.Fill(_rsTable, "parms");
 
-							if ((_rsTable.Tables[0].Rows.Count == 0))
+							if ((_rsTable.Tables[0].Rows.Count > 0))
 							{
-								Label31.Text = _rsParms.Tables[0].Rows[0]["UserDefined1"].ToString();
-								Label13.Text = _rsParms.Tables[0].Rows[0]["UserDefined3"].ToString();
-								Label37.Text = _rsParms.Tables[0].Rows[0]["UserDefined4"].ToString();
+								Label31.Text = _rsTable.Tables[0].Rows[0]["UserDefined1"].ToString();
+								Label13.Text = _rsTable.Tables[0].Rows[0]["UserDefined3"].ToString();
+								Label37.Text = _rsTable.Tables[0].Rows[0]["UserDefined4"].ToString();
 							}
 							break;
 						default:

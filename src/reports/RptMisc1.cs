@@ -444,14 +444,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                         }
                         adpUserDefined.SelectCommand = objCmd4;
                         adpUserDefined.Fill(_rsTable, "parms");
-                        // The headings come from the UserDefined1, 3 and 4 columns of _rsParms
-                        // only when that query returned no rows. Otherwise the designer headings
-                        // stay.
-                        if (_rsTable.Tables[0].Rows.Count == 0)
+                        // The headings come from the UserDefined1, 3 and 4 columns of the first
+                        // row that query returned. With no row the designer headings stay.
+                        if (_rsTable.Tables[0].Rows.Count > 0)
                         {
-                            Label31.Text = _rsParms.Tables[0].Rows[0]["UserDefined1"].ToString();
-                            Label37.Text = _rsParms.Tables[0].Rows[0]["UserDefined3"].ToString();
-                            Label38.Text = _rsParms.Tables[0].Rows[0]["UserDefined4"].ToString();
+                            Label31.Text = _rsTable.Tables[0].Rows[0]["UserDefined1"].ToString();
+                            Label37.Text = _rsTable.Tables[0].Rows[0]["UserDefined3"].ToString();
+                            Label38.Text = _rsTable.Tables[0].Rows[0]["UserDefined4"].ToString();
                         }
                         
                         break;

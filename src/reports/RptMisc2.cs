@@ -466,14 +466,14 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                             _adapterparms.Fill(_rsTable, "parms");
                         }
 
-                        // The UserDefined1, UserDefined3 and UserDefined4 captions from the parms
-                        // row are used only when the table just loaded has no rows. Otherwise the
-                        // captions stay as the designer set them.
-                        if (_rsTable.Tables[0].Rows.Count == 0)
+                        // The UserDefined1, UserDefined3 and UserDefined4 captions come from the
+                        // first row of the table just loaded. With no row the captions stay as the
+                        // designer set them.
+                        if (_rsTable.Tables[0].Rows.Count > 0)
                         {
-                            Label31.Text = _rsParms.Tables[0].Rows[0]["UserDefined1"].ToString();
-                            Label37.Text = _rsParms.Tables[0].Rows[0]["UserDefined3"].ToString();
-                            Label38.Text = _rsParms.Tables[0].Rows[0]["UserDefined4"].ToString();
+                            Label31.Text = _rsTable.Tables[0].Rows[0]["UserDefined1"].ToString();
+                            Label37.Text = _rsTable.Tables[0].Rows[0]["UserDefined3"].ToString();
+                            Label38.Text = _rsTable.Tables[0].Rows[0]["UserDefined4"].ToString();
                         }
                         break;
                 }

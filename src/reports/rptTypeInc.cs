@@ -900,7 +900,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 				docterDataAdapter2.Fill(this._rsTemp2,"transaction");
 
 				// TOP 1 guarantees at most one parameter row. Later code reads row 0 unchecked for
-				// the printer, "BusinessType", "Owner", "Prod_Code" and "UserDefined" columns, so
+				// the printer, "BusinessType", "Owner" and "Prod_Code" columns, so
 				// an empty Parms_CL table throws here and is rethrown.
 				System.Data.OleDb.OleDbCommand rsParms = new System.Data.OleDb.OleDbCommand("SELECT TOP 1 * FROM Parms_CL", ac);
 				var con3 = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
@@ -1071,13 +1071,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 								}
 								docDataAdapter.SelectCommand = rsParmsTable;
 								docDataAdapter.Fill(this._rsTable, "parms");
-								// The custom headings come from _rsParms, and only when the table
-								// just queried returned no rows.
-								if (this._rsTable.Tables[0].Rows.Count == 0)
+								// The custom headings come from the first row of the table just
+								// queried. With no row the designer headings stay.
+								if (this._rsTable.Tables[0].Rows.Count > 0)
 								{
-									this.Label31.Text = this._rsParms.Tables[0].Rows[0]["UserDefined1"].ToString();
-									this.Label37.Text = this._rsParms.Tables[0].Rows[0]["UserDefined3"].ToString();
-									this.Label38.Text = this._rsParms.Tables[0].Rows[0]["UserDefined4"].ToString();
+									this.Label31.Text = this._rsTable.Tables[0].Rows[0]["UserDefined1"].ToString();
+									this.Label37.Text = this._rsTable.Tables[0].Rows[0]["UserDefined3"].ToString();
+									this.Label38.Text = this._rsTable.Tables[0].Rows[0]["UserDefined4"].ToString();
 								}
 								break;
 						}

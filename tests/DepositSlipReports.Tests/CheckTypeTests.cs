@@ -3,7 +3,10 @@ using Xunit;
 
 namespace DepositSlipReports.Tests
 {
-    /// <summary>The Check Type column of RptTypeInc, RptMisc1 and RptMisc2: each line its own code.</summary>
+    /// <summary>
+    /// RptTypeInc, RptMisc1 and RptMisc2: each line's own Check Type code, and the user-defined
+    /// business type's captions.
+    /// </summary>
     public class CheckTypeTests
     {
         private const string Deposit =
@@ -53,6 +56,22 @@ namespace DepositSlipReports.Tests
             Assert.Contains("C-Per", TestData.LineOf(shown.Document, "Adams"));
             Assert.Contains("MO", TestData.LineOf(shown.Document, "Baker"));
             Assert.Contains("Cash", TestData.LineOf(shown.Document, "Clark"));
+        }
+
+        [Theory]
+        [InlineData("RptTypeInc")]
+        [InlineData("RptMisc1")]
+        [InlineData("RptMisc2")]
+        public void UserDefinedBusinessTypeShowsTheUserDefinedCaptions(string report)
+        {
+            var folder = TestData.Folder(TestData.Banks + TestData.Depositors + Deposit,
+                "INSERT INTO Parms_CL (ver, BusinessType, Owner, Prod_Code, Printer) VALUES (9, 99, '', '', '');" +
+                "INSERT INTO UserDefined VALUES ('Member', 'Envelope', 'Fund', 'Purpose');");
+            var shown = TestData.Start(TestData.Argument(report, folder));
+
+            var lines = TestData.Lines(shown.Document);
+            Assert.Contains(lines, l => l.StartsWith("Member ") && l.Contains(" Fund Purpose "));
+            Assert.DoesNotContain(lines, l => l.StartsWith("Payer "));
         }
     }
 }
