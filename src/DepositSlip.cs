@@ -1586,8 +1586,8 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 {
                     if (blnPrintAtTop == true)
                     {
-                        Field24.Visible = false;     //Routing plain text hidden...but print at bottom of Ticket
-                        this.Field44.Visible = false;
+                        Field24.Visible = false;     //Routing plain text hidden...printed at top of Ticket instead
+                        this.Field44.Visible = true;
                     }
                     else
                     {

@@ -35,7 +35,7 @@ namespace DepositSlipReports.Tests
 
         [Theory]
         [InlineData("True", "False", true, false)]
-        [InlineData("True", "True", false, false)]
+        [InlineData("True", "True", false, true)]
         [InlineData("False", "True", false, true)]
         [InlineData("False", "False", false, false)]
         public void RoutingLineFollowsDisplayRouteAndPrintAtTop(string displayRoute, string printAtTop, bool plainRouting, bool micrAtTop)
