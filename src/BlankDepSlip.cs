@@ -596,7 +596,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
 					if (version == 7 && sSalesLoc.Trim() != string.Empty)
 					{
-						this.Label58.Text = "c" + sSalesLoc + "c";
+						this.Label58.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
 					}
 
 					this.Field21.Text = lblBankName;

@@ -1713,10 +1713,9 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         {
                             if (this.sSalesLoc.Trim().Length != 0)
                             {
-                                // The format item "{0000000000}" is read as index 0 with no
-                                // format, so sSalesLoc is inserted unchanged and is not
-                                // zero-padded. For example, "123" becomes "c123c".
-                                Label58.Text = "c" + string.Format("{0000000000}", sSalesLoc) + "c";
+                                // sSalesLoc is zero-padded to ten digits. For example, "123"
+                                // becomes "c0000000123c".
+                                Label58.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
                             }
                         }
                     }

@@ -134,7 +134,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 				// The sales location prints in edition 7 only, as on the other slips.
 				if (_rsParms.Tables[0].Rows.Count > 0 && _rsParms.Tables[0].Rows[0]["ver"].ToString() == "7" && sSalesLoc != null && sSalesLoc.Trim() != string.Empty)
 				{
-					this.Label58.Text = "c" + sSalesLoc + "c";
+					this.Label58.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
 				}
 			}
 			catch (Exception ex)

@@ -190,10 +190,10 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					// sSalesLoc must be non-null before the report starts.
 					if((_rsParms.Tables[0].Rows[0]["ver"].ToString()=="7") && (sSalesLoc.Trim()!=string.Empty))
 					{
-						// The format item "{0000000000}" is index zero with no width or padding,
-						// so sSalesLoc is inserted unchanged. For example, "123" becomes "c123c".
+						// sSalesLoc is zero-padded to ten digits. For example, "123" becomes
+						// "c0000000123c".
 						// This replaces the "DEPOSIT TICKET" heading of the middle ticket only.
-						Label88.Text = "c" + string.Format("{0000000000}", sSalesLoc) + "c";
+						Label88.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
 					}
 					
 					Field62.Text = lblBankName;

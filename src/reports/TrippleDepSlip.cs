@@ -90,15 +90,15 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                     this.Field29.Text = "";
 
                     // The sales-location line is written only for ver 7 with a non-blank
-                    // sSalesLoc, between "c" characters. Otherwise the three labels keep their
-                    // designer text, null.
+                    // sSalesLoc, zero-padded to ten digits between "c" characters. Otherwise the
+                    // three labels keep their designer text, null.
                     if (Convert.ToInt16(this._rsParms.Tables[0].Rows[0]["ver"].ToString()) == 7)
                     {
                         if (sSalesLoc.Trim() != string.Empty)
                         {
-                            this.Label58.Text = "c" + string.Format("{0:0000000000}", sSalesLoc) + "c";
-                            this.Label73.Text = "c" + string.Format("{0:0000000000}", sSalesLoc) + "c";
-                            this.Label88.Text = "c" + string.Format("{0:0000000000}", sSalesLoc) + "c";
+                            this.Label58.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
+                            this.Label73.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
+                            this.Label88.Text = "c" + sSalesLoc.PadLeft(10, '0') + "c";
                         }
                     }
                     
