@@ -1991,11 +1991,11 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
         /// <summary>
         /// Runs per detail row and maps payee_Type to the short code in the TYPE column. Unmatched
-        /// types leave Field12 with whatever the previous row set, since the text is never cleared.
-        /// A null payee_Type value throws.
+        /// types leave Field12 blank. A null payee_Type value throws.
         /// </summary>
         private void Detail_Format(object sender, EventArgs eArgs)
         {
+            Field12.Text = "";
             if (Fields["payee_Type"].Value.ToString() == "Check - Personal")
             {
                 Field12.Text = "C-Per";

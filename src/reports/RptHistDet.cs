@@ -1100,10 +1100,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					// footerTotal sums every row in the group, whatever its category. It can
 					// therefore exceed the sum of the four category subtotals.
 					footerTotal = footerTotal + double.Parse(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckAmt"].ToString());
-					// The grand total is parsed from the formatted amount text, dropping its first
-					// character. For example, "$12.50" becomes 12.50. This depends on Field20's
-					// output format putting exactly one leading symbol before the number.
-					gTotal += Convert.ToDouble(Field20.Text.Substring(1, Field20.Text.Length - 1));
+					// The grand total adds the row's amount as footerTotal does, a negative one too.
+					gTotal += double.Parse(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckAmt"].ToString());
 					// Maps the stored check type to a short label that fits the narrow column.
 					// Unlisted types keep whatever text the field already holds.
 					switch (Data1.Tables[0].Rows[_RowCounter - 1]["payee_type"].ToString())

@@ -954,6 +954,7 @@ namespace Fenlenix.EZDeopsitSlip
 			}
 			catch (Exception exDeposit)
 			{
+				MessageBox.Show(exDeposit.Message, this.Text);
 			}
 		}
 
