@@ -1011,13 +1011,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		{
 			try
 			{
-				Field34.Text = Convert.ToString(Convert.ToDateTime(Data1.Tables[0].Rows[_RowCounter -1]["Tran_Date"]).ToShortDateString());
+				Field34.Text = Convert.ToDateTime(Data1.Tables[0].Rows[_RowCounter -1]["Tran_Date"]).ToShortDateString();
 
 				// A missing or unparsable check date shows as a blank cell. It does not abort the
 				// row.
 				try
 				{
-					Field33.Text = Convert.ToString(Convert.ToDateTime(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckDte"]).ToShortDateString());
+					Field33.Text = Convert.ToDateTime(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckDte"]).ToShortDateString();
 				}
 				catch
 				{
@@ -1232,7 +1232,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					selectCommand.Parameters.AddWithValue("@ToDate", ToReportDate(Text7 + " 11:59:59 PM"));
 					if (Combo1 != "ALL")
 					{
-						selectCommand.Parameters.AddWithValue("@PayeeName", (object)Combo1 ?? string.Empty);
+						selectCommand.Parameters.AddWithValue("@PayeeName", Combo1 ?? string.Empty);
 					}
 
 					OleDbDataAdapter dataAdapter = new OleDbDataAdapter();

@@ -201,12 +201,12 @@ namespace Fenlenix.EZDeopsitSlip
 			if (arg.Contains("CashCalrpt"))
 			{
 				reportName = "CashCalrpt";
-				variable = Convert.ToString(arg).Split(CashCalcDelimiters);
+				variable = arg.Split(CashCalcDelimiters);
 				SetCashCalrpt(variable);
 			}
 			else
 			{
-				variable = Convert.ToString(arg).Split(CommonDelimiters);
+				variable = arg.Split(CommonDelimiters);
 				SetVariables(variable);
 			}
 			File.WriteAllText(appPath + "\\Interop.txt", args[0]);
@@ -330,74 +330,74 @@ namespace Fenlenix.EZDeopsitSlip
 //=======================================================================================
 		private static void SetCashCalrpt(string[] depositParms)
 		{
-			cText1		= depositParms[1].ToString();
-			cText3		= depositParms[2].ToString();
-			cText5		= depositParms[3].ToString();
-			cText7		= depositParms[4].ToString();
-			cText9		= depositParms[5].ToString();
-			cText11		= depositParms[6].ToString();
-			cText13		= depositParms[7].ToString();
-			cText15		= depositParms[8].ToString();
-			cText17		= depositParms[9].ToString();
-			cText19		= depositParms[10].ToString();
-			cText21		= depositParms[11].ToString();
-			cText23		= depositParms[12].ToString();
-			cText25		= depositParms[13].ToString();
-			cText27		= depositParms[14].ToString();
-			cText29		= depositParms[15].ToString();
-			cText31		= depositParms[16].ToString();
-			cText33		= depositParms[17].ToString();
-			cText44		= depositParms[18].ToString();
-			ctxt100		= depositParms[19].ToString();
-			ctxt50		= depositParms[20].ToString();
-			ctxt20		= depositParms[21].ToString();
-			ctxt25		= depositParms[22].ToString();
-			ctxt10		= depositParms[23].ToString();
-			ctxt5		= depositParms[24].ToString();
-			ctxt1		= depositParms[25].ToString();
-			ctxt1coin	= depositParms[26].ToString();
-			ctxtfifty	= depositParms[27].ToString();
-			ctxtDimes	= depositParms[28].ToString();
-			ctxtnickels	= depositParms[29].ToString();
-			ctxtPenny	= depositParms[30].ToString();
-			txtRolledHalf = depositParms[31].ToString();
-			txtRolledQtrs = depositParms[32].ToString();
-			txtRolledDimes = depositParms[33].ToString();
-			txtRolledPenny = depositParms[34].ToString();
-			txtrolledNickels    = depositParms[35].ToString();
-			AppMajor			= depositParms[36].ToString();
-			AppMinor			= depositParms[37].ToString();
-			AppRevision			= depositParms[38].ToString();
-			appPath				= depositParms[39].ToString();
+			cText1		= depositParms[1];
+			cText3		= depositParms[2];
+			cText5		= depositParms[3];
+			cText7		= depositParms[4];
+			cText9		= depositParms[5];
+			cText11		= depositParms[6];
+			cText13		= depositParms[7];
+			cText15		= depositParms[8];
+			cText17		= depositParms[9];
+			cText19		= depositParms[10];
+			cText21		= depositParms[11];
+			cText23		= depositParms[12];
+			cText25		= depositParms[13];
+			cText27		= depositParms[14];
+			cText29		= depositParms[15];
+			cText31		= depositParms[16];
+			cText33		= depositParms[17];
+			cText44		= depositParms[18];
+			ctxt100		= depositParms[19];
+			ctxt50		= depositParms[20];
+			ctxt20		= depositParms[21];
+			ctxt25		= depositParms[22];
+			ctxt10		= depositParms[23];
+			ctxt5		= depositParms[24];
+			ctxt1		= depositParms[25];
+			ctxt1coin	= depositParms[26];
+			ctxtfifty	= depositParms[27];
+			ctxtDimes	= depositParms[28];
+			ctxtnickels	= depositParms[29];
+			ctxtPenny	= depositParms[30];
+			txtRolledHalf = depositParms[31];
+			txtRolledQtrs = depositParms[32];
+			txtRolledDimes = depositParms[33];
+			txtRolledPenny = depositParms[34];
+			txtrolledNickels    = depositParms[35];
+			AppMajor			= depositParms[36];
+			AppMinor			= depositParms[37];
+			AppRevision			= depositParms[38];
+			appPath				= depositParms[39];
 			GrapeCity.ActiveReports.DepositSlip.DepUtilities.appPath = appPath;
-			lblDepositor		= depositParms[40].ToString();
-			txtAccountNo		= depositParms[41].ToString();
-			txtRolledDollars	= depositParms[42].ToString();
-			txtRolledDollars_Val= depositParms[43].ToString();
-			txtWrapped_1		= depositParms[44].ToString();
-			txtWrapped_1_Val	= depositParms[45].ToString();
-			txtWrapped_2		= depositParms[46].ToString();
-			txtWrapped_2_Val	= depositParms[47].ToString();
-			txtWrapped_3		= depositParms[48].ToString();
-			txtWrapped_3_Val	= depositParms[49].ToString();
-			txtWrapped_4		= depositParms[50].ToString();
-			txtWrapped_4_Val	= depositParms[51].ToString();
-			txtWrapped_5		= depositParms[52].ToString();
-			txtWrapped_5_Val	= depositParms[53].ToString();
-			txtWrapped_6		= depositParms[54].ToString();
-			txtWrapped_6_Val	= depositParms[55].ToString();
-			txtWrapped_7		= depositParms[56].ToString();
-			txtWrapped_7_Val	= depositParms[57].ToString();
-			txtWrapped_8		= depositParms[58].ToString();
-			txtWrapped_8_Val	= depositParms[59].ToString();
-			txtWrapped_9		= depositParms[60].ToString();
-			txtWrapped_9_Val	= depositParms[61].ToString();
-			txtWrapped_10		= depositParms[62].ToString();
-			txtWrapped_10_Val	= depositParms[63].ToString();
-			txtWrapped_11		= depositParms[64].ToString();
-			txtWrapped_11_Val	= depositParms[65].ToString();
-			txtWrapped_12		= depositParms[66].ToString();
-			txtWrapped_12_Val	= depositParms[67].ToString();
+			lblDepositor		= depositParms[40];
+			txtAccountNo		= depositParms[41];
+			txtRolledDollars	= depositParms[42];
+			txtRolledDollars_Val= depositParms[43];
+			txtWrapped_1		= depositParms[44];
+			txtWrapped_1_Val	= depositParms[45];
+			txtWrapped_2		= depositParms[46];
+			txtWrapped_2_Val	= depositParms[47];
+			txtWrapped_3		= depositParms[48];
+			txtWrapped_3_Val	= depositParms[49];
+			txtWrapped_4		= depositParms[50];
+			txtWrapped_4_Val	= depositParms[51];
+			txtWrapped_5		= depositParms[52];
+			txtWrapped_5_Val	= depositParms[53];
+			txtWrapped_6		= depositParms[54];
+			txtWrapped_6_Val	= depositParms[55];
+			txtWrapped_7		= depositParms[56];
+			txtWrapped_7_Val	= depositParms[57];
+			txtWrapped_8		= depositParms[58];
+			txtWrapped_8_Val	= depositParms[59];
+			txtWrapped_9		= depositParms[60];
+			txtWrapped_9_Val	= depositParms[61];
+			txtWrapped_10		= depositParms[62];
+			txtWrapped_10_Val	= depositParms[63];
+			txtWrapped_11		= depositParms[64];
+			txtWrapped_11_Val	= depositParms[65];
+			txtWrapped_12		= depositParms[66];
+			txtWrapped_12_Val	= depositParms[67];
 		}
 
 //=========================================================================
@@ -421,7 +421,7 @@ namespace Fenlenix.EZDeopsitSlip
 				strDepID = depositParms[6];
 				gloc = depositParms[7];
 
-				if (depositParms[8].ToString() == "True")
+				if (depositParms[8] == "True")
 				{
 					blnPrintAtTop = true;
 				}
@@ -430,7 +430,7 @@ namespace Fenlenix.EZDeopsitSlip
 					blnPrintAtTop = false;
 				}
 
-				if (depositParms[9].ToString() == "True")
+				if (depositParms[9] == "True")
 				{
 					blnPrintContact = true;
 				}
@@ -439,7 +439,7 @@ namespace Fenlenix.EZDeopsitSlip
 					blnPrintContact = false;
 				}
 
-				if (depositParms[10].ToString() == "True")
+				if (depositParms[10] == "True")
 				{
 					blnDisplayroute = true;
 				}
@@ -470,7 +470,7 @@ namespace Fenlenix.EZDeopsitSlip
 				payeeType = depositParms[31];
 				appPath = depositParms[31];
 				GrapeCity.ActiveReports.DepositSlip.DepUtilities.appPath = depositParms[31];
-				if(depositParms[32].ToString() == "1")
+				if(depositParms[32] == "1")
 				{
 					label36Print = true;
 				}
@@ -479,7 +479,7 @@ namespace Fenlenix.EZDeopsitSlip
 					label36Print = false;
 				}
 
-				if(depositParms[33].ToString() == "1")
+				if(depositParms[33] == "1")
 				{
 					label41Print = true;
 				}
@@ -487,13 +487,13 @@ namespace Fenlenix.EZDeopsitSlip
 				{
 					label41Print = false;
 				}
-				reportName = depositParms[34].ToString();
-				Text1 = depositParms[35].ToString();
-				Text2 = depositParms[36].ToString();
-				Text7 = depositParms[37].ToString();
-				DBCombo4 = RemoveSigns(depositParms[38].ToString());
-				DBCombo1 = depositParms[39].ToString();
-				Combo1 = depositParms[40].ToString();
+				reportName = depositParms[34];
+				Text1 = depositParms[35];
+				Text2 = depositParms[36];
+				Text7 = depositParms[37];
+				DBCombo4 = RemoveSigns(depositParms[38]);
+				DBCombo1 = depositParms[39];
+				Combo1 = depositParms[40];
 			}
 			catch (Exception asda)
 			{
