@@ -2068,7 +2068,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
             // Only the type is fixed, to user tables.
             string[] tableRes = { null, null, null, "TABLE" };
             OleDbConnection cnn = new OleDbConnection(connectStrngParms);
-            List<String> tableNames = new List<String>();
             try
             {
                 cnn.Open();

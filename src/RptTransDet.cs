@@ -1464,7 +1464,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
             try
             {
                 OleDbCommand objCmdSelect = new OleDbCommand("SELECT  * FROM UserDefined",cnnParms);
-                OleDbConnection cnWizard = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter objDataAdapter = new OleDbDataAdapter();
 
                 objDataAdapter.SelectCommand = objCmdSelect;
@@ -1472,7 +1471,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 
                 return true;			
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return false;
             }
@@ -1488,7 +1487,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
             try
             {
                 OleDbCommand selectCommand = new OleDbCommand("SELECT  * FROM UserDefined", parmsConnection);
-                OleDbConnection depositConnection = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter adapter = new OleDbDataAdapter();
 
                 adapter.SelectCommand = selectCommand;
@@ -1518,7 +1516,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 // the "ver" 9 limit.
                 string sql = "Select count(tran_id) as TranTot from [transaction]";
                 OleDbCommand command = new OleDbCommand(sql, cnDepositor);
-                OleDbConnection cnWizard = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter objDataAdapter = new OleDbDataAdapter();
 
                 objDataAdapter.SelectCommand = command;
@@ -1526,7 +1523,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
                 string sql2 = "Select count(savetransid) as TranTot from savefile";
                 OleDbCommand command2 = new OleDbCommand(sql2, cnDepositor);
-                OleDbConnection cnWizard2 = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter objDataAdapter2 = new OleDbDataAdapter();
 
                 objDataAdapter2.SelectCommand = command2;
@@ -1695,7 +1691,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
                     case 99: //User defined
                         blnResult = CheckForUserDefinedTable();
 
-                        OleDbConnection objConn1 = new OleDbConnection(DepUtilities.GetParmsConnectString());
                         OleDbDataAdapter objDataAdapter4 = new OleDbDataAdapter();
                         OleDbCommand objCmdSelect2;
                         if (blnResult)
@@ -1717,7 +1712,6 @@ namespace GrapeCity.ActiveReports.DepositSlip
                         }
                         break;
                 }
-                string strDate = string.Format("{0:MM/dd/yyyy}", DateTime.Today);
                 // Rebuilds the page footer text at run time, replacing the designer text with the
                 // version parts and licence details.
                 Label22.Text = "© " + gblYear + " EZ-DepositSlip™   V" + AppMajor + "." + AppMinor + "." + AppRevision + "    www.softwarevendor.example  Licensed to " + _rsParms.Tables[0].Rows[0]["Owner"].ToString() + " " + _rsParms.Tables[0].Rows[0]["Prod_Code"].ToString();

@@ -1194,9 +1194,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		private void RptHistDet_DataInitialize(object sender, System.EventArgs eArgs)
 		{
 
-			string strSQL = null;
+			string strSQL;
             OleDbConnection ConnParms = new OleDbConnection(DepUtilities.GetParmsConnectString());
-            OleDbConnection ConnDataAccess = new OleDbConnection(DepUtilities.GetDepositConnectString());
 			try
 			{
 				try
@@ -1328,7 +1327,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 						// come from the first row of what was loaded; with no row they stay.
 						case 99:
 							blnChange = CheckForUserDefinedTable();
-                            OleDbConnection paramsConn = new OleDbConnection(DepUtilities.GetParmsConnectString());
 							OleDbDataAdapter paramsDA = new OleDbDataAdapter();
 							if (blnChange)
 							{
@@ -1393,7 +1391,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 			try
 			{
 				OleDbCommand paramsCmd = new OleDbCommand("SELECT  * FROM UserDefined", paramsConn);
-				OleDbConnection cnTemp = new OleDbConnection(DepUtilities.GetDepositConnectString());
 				OleDbDataAdapter paramsDA = new OleDbDataAdapter();
 				paramsDA.SelectCommand = paramsCmd;
 				paramsDA.Fill(rsCheckUD, "parms");

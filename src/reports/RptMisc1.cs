@@ -229,7 +229,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             {
                 strSql = "SELECT  * FROM UserDefined";
                 OleDbCommand objCmd = new OleDbCommand(strSql, objCn);
-                OleDbConnection cnDepSub = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter adp = new OleDbDataAdapter();
                 adp.SelectCommand = objCmd;
                 adp.Fill(rsdata1, "parms");
@@ -258,13 +257,11 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             {
 
                 OleDbCommand objCmd2 = new OleDbCommand("Select count(tran_id) as TranTot from [transaction]" , cnDep);
-                OleDbConnection cnDepSub = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter adp2 = new OleDbDataAdapter();
                 adp2.SelectCommand = objCmd2;
                 adp2.Fill(_rsTemp, "transaction");
 
                 OleDbCommand objCmd3 = new OleDbCommand("Select count(savetransid) as TranTot from savefile" , cnDep);
-                OleDbConnection cnDepSub2 = new OleDbConnection(DepUtilities.GetDepositConnectString());
                 OleDbDataAdapter adp3 = new OleDbDataAdapter();
                 adp3.SelectCommand = objCmd3;
                 adp3.Fill(_rsTemp2, "transaction");
@@ -427,7 +424,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                     case 99:
                         //verify User Defined parms are available
                         blDoesExist = CheckForUserDefinedTable();
-                        OleDbConnection cnDepSubUserDefined = new OleDbConnection(DepUtilities.GetParmsConnectString());
                         OleDbDataAdapter adpUserDefined = new OleDbDataAdapter();
                         //If parms are configured then userdefined is populated
                         //if not then active parms is populated.

@@ -270,13 +270,11 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                 var _oCmd = new System.Data.OleDb.OleDbCommand("Select count(tran_id) as TranTot from [transaction]", _connection);
                 var _oCmd2 = new System.Data.OleDb.OleDbCommand("Select count(savetransid) as TranTot from savefile", _connection);
                 var sqlparms = "SELECT TOP 1 * FROM Parms_CL";
-                _connection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
                 var _adapter4 = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmd };
                 _adapter4.Fill(_rsTemp, "transaction");
                 var _adapter5 = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmd2 };
                 _adapter5.Fill(_rsTemp2, "transaction");
                 var _oCmdparms = new System.Data.OleDb.OleDbCommand(sqlparms, _pthcon);
-                _connection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
                 var _adapter1 = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmdparms };
                 _adapter1.Fill(_rsParms, "parms");
 
@@ -449,7 +447,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                         // branch covers a missing table.
                         cashdoc = CheckForUserDefinedTable(); //this function check userdefined table if available then return True else return False
 
-                        var _connectionparms = new System.Data.OleDb.OleDbConnection(DepUtilities.GetParmsConnectString());
                         var _adapterparms = new System.Data.OleDb.OleDbDataAdapter();
                         if (cashdoc == true)
                         {
@@ -495,8 +492,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             finally
             {
                 // The adapters open and close their own connections when Fill gets a closed one.
-                // These calls close whatever is still open. _connection was reassigned several
-                // times above, so only its last instance is closed here.
+                // These calls close whatever is still open.
                 _pthcon.Close();
                 _connection.Close();
             }
@@ -525,8 +521,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             try
             {
                 var _oCmd = new System.Data.OleDb.OleDbCommand("SELECT  * FROM UserDefined", _connectionparms);
-
-                var _connection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
                 System.Data.OleDb.OleDbDataAdapter _adapter = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmd };
                 _adapter.Fill(dschk, "parms");
                 return true;

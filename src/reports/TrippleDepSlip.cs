@@ -162,10 +162,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 
             try
             {
-                string sConnect2 = DepUtilities.GetDepositConnectString();
-
                 OleDbCommand DepositTransCount = new OleDbCommand("Select count(savetransid) as TranTot from savefile", depConn);
-                OleDbConnection TransConnection = new OleDbConnection(sConnect2);
                 OleDbDataAdapter TransDataAdapter = new OleDbDataAdapter();
                 TransDataAdapter.SelectCommand = DepositTransCount;
                 // Fill opens and closes depConn itself when it is closed.

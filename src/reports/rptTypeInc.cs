@@ -894,7 +894,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 				docterDataAdapter.Fill(this._rsTemp,"transaction");
 
 				System.Data.OleDb.OleDbCommand rsTemp2 = new System.Data.OleDb.OleDbCommand("Select count(savetransid) as TranTot from savefile", con);
-				var con2 = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
 				System.Data.OleDb.OleDbDataAdapter docterDataAdapter2 = new System.Data.OleDb.OleDbDataAdapter();
 				docterDataAdapter2.SelectCommand = rsTemp2;
 				docterDataAdapter2.Fill(this._rsTemp2,"transaction");
@@ -1140,8 +1139,6 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 			try
 			{
 				System.Data.OleDb.OleDbCommand rsTemp = new System.Data.OleDb.OleDbCommand("SELECT  * FROM UserDefined", con);
-				var con1 = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
-
 				System.Data.OleDb.OleDbDataAdapter doctorDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 				doctorDataAdapter.SelectCommand = rsTemp;
 				doctorDataAdapter.Fill(rstemp,"parms");

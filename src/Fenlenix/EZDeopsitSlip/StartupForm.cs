@@ -316,7 +316,7 @@ namespace Fenlenix.EZDeopsitSlip
 					Form ActiveForm = Form.ActiveForm;
 					ActiveForm.WindowState = FormWindowState.Normal;
 				}
-				catch (Exception asd9)
+				catch (Exception)
 				{
 
 				}
@@ -495,7 +495,7 @@ namespace Fenlenix.EZDeopsitSlip
 				DBCombo1 = depositParms[39];
 				Combo1 = depositParms[40];
 			}
-			catch (Exception asda)
+			catch (Exception)
 			{
 			}
 		}
