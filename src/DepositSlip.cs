@@ -1938,9 +1938,9 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 OleDbCommand cmd;    //variable for open connection
                 cmd = new OleDbCommand(strSQL, cnnParms);
 
-                OleDbDataAdapter a = new OleDbDataAdapter();
-                a.SelectCommand = cmd;
-                a.Fill(_rsParms, "parms");
+                OleDbDataAdapter parmsAdapter = new OleDbDataAdapter();
+                parmsAdapter.SelectCommand = cmd;
+                parmsAdapter.Fill(_rsParms, "parms");
 
                 strSQL = "select * FROM depositor where dep_id = ?";
                 cmd = new OleDbCommand(strSQL, cnn);
@@ -1948,9 +1948,9 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 // order of the ? markers counts.
                 cmd.Parameters.AddWithValue("@dep_id", strDepID);
 
-                OleDbDataAdapter b = new OleDbDataAdapter();
-                b.SelectCommand = cmd;
-                b.Fill(_rsParms2, "depositor");
+                OleDbDataAdapter depositorAdapter = new OleDbDataAdapter();
+                depositorAdapter.SelectCommand = cmd;
+                depositorAdapter.Fill(_rsParms2, "depositor");
 
 
                 bool blnUserdefinedTable = CheckForUserDefinedTable();
@@ -1965,15 +1965,15 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
                 cmd = new OleDbCommand(strSQL, cnnParms);
 
-                OleDbDataAdapter c = new OleDbDataAdapter();
-                c.SelectCommand = cmd;
+                OleDbDataAdapter captionsAdapter = new OleDbDataAdapter();
+                captionsAdapter.SelectCommand = cmd;
                 if (blnUserdefinedTable)
                 {
-                    c.Fill(_rsTable, "Userdefined");
+                    captionsAdapter.Fill(_rsTable, "Userdefined");
                 }
                 else
                 {
-                    c.Fill(_rsTable, "parms_cl");
+                    captionsAdapter.Fill(_rsTable, "parms_cl");
                 }
 
             }

@@ -1071,8 +1071,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					// with "Non Income" and "0" with "Income". "Sublet" only sets the cell text
 					// and feeds no category subtotal. Any other value is added only to footerTotal
 					// and gTotal.
-					var withBlock2 = Data1.Tables[0].Rows[_RowCounter - 1]["Taxable"].ToString();
-					switch (withBlock2)
+					switch (Data1.Tables[0].Rows[_RowCounter - 1]["Taxable"].ToString())
 					{
 						case "Non Income":
 							gNONIncome = gNONIncome + double.Parse(Data1.Tables[0].Rows[_RowCounter - 1]["Payee_CheckAmt"].ToString());
@@ -1270,7 +1269,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					Label22.Text = "©2005-" + DateTime.Now.Year + " EZ-DepositSlip™   V" + AppMajor + "." + AppMinor + "." + AppRevision + "    www.depositslip.example  Licensed to " + _rsParms.Tables[0].Rows[0]["Owner"] + " " + _rsParms.Tables[0].Rows[0]["Prod_Code"];
 
 					// payercustomer
-					var blnChange = false;
+					var blnUserDefined = false;
 					// BusinessType chooses the wording of the payer, memo1 and memo2 column
 					// headers. Case 2 and unlisted values keep the designer labels for memo1 and
 					// memo2.
@@ -1326,9 +1325,9 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 						// can be queried, it is loaded; otherwise parms_cl is loaded. The labels
 						// come from the first row of what was loaded; with no row they stay.
 						case 99:
-							blnChange = CheckForUserDefinedTable();
+							blnUserDefined = CheckForUserDefinedTable();
 							OleDbDataAdapter paramsDA = new OleDbDataAdapter();
-							if (blnChange)
+							if (blnUserDefined)
 							{
 								OleDbCommand paramsCmd = new OleDbCommand("SELECT * FROM Userdefined",ConnParms);
 								paramsDA.SelectCommand = paramsCmd;

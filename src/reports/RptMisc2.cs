@@ -260,8 +260,8 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		private void RptMisc2_DataInitialize(object sender, EventArgs eArgs)
 		{
             string sSql;
-            var parmsPath = DepUtilities.GetParmsConnectString();
-            var _pthcon = new System.Data.OleDb.OleDbConnection(parmsPath);
+            var parmsConnectString = DepUtilities.GetParmsConnectString();
+            var _parmsConnection = new System.Data.OleDb.OleDbConnection(parmsConnectString);
             var _connection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
 
             try
@@ -274,7 +274,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                 _adapter4.Fill(_rsTemp, "transaction");
                 var _adapter5 = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmd2 };
                 _adapter5.Fill(_rsTemp2, "transaction");
-                var _oCmdparms = new System.Data.OleDb.OleDbCommand(sqlparms, _pthcon);
+                var _oCmdparms = new System.Data.OleDb.OleDbCommand(sqlparms, _parmsConnection);
                 var _adapter1 = new System.Data.OleDb.OleDbDataAdapter { SelectCommand = _oCmdparms };
                 _adapter1.Fill(_rsParms, "parms");
 
@@ -388,13 +388,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                 }
 
                 // The default printer is kept when the parms give no printer name.
-                var Name = DepUtilities.PrinterName(_rsParms);
-                if (Name != string.Empty)
+                var printerName = DepUtilities.PrinterName(_rsParms);
+                if (printerName != string.Empty)
                 {
-                    this.Document.Printer.PrinterName = Name;
+                    this.Document.Printer.PrinterName = printerName;
                 }
 
-                var cashdoc = false;
+                var hasUserDefinedTable = false;
                 // Sets the column captions from the configured business type. Default changes only
                 // Label31. Any label a case does not set keeps the text the designer gave it.
                 switch (Convert.ToInt16(_rsParms.Tables[0].Rows[0]["BusinessType"]))
@@ -445,20 +445,20 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                     case (int)DepUtilities.Business.UserDefined:
                         // Returns true only if the UserDefined table can be read, so the else
                         // branch covers a missing table.
-                        cashdoc = CheckForUserDefinedTable(); //this function check userdefined table if available then return True else return False
+                        hasUserDefinedTable = CheckForUserDefinedTable(); //this function check userdefined table if available then return True else return False
 
                         var _adapterparms = new System.Data.OleDb.OleDbDataAdapter();
-                        if (cashdoc == true)
+                        if (hasUserDefinedTable == true)
                         {
                             var _queryparmsUser = "SELECT * FROM Userdefined";
-                            var _oCmdparmsUser = new System.Data.OleDb.OleDbCommand(_queryparmsUser, _pthcon);                            
+                            var _oCmdparmsUser = new System.Data.OleDb.OleDbCommand(_queryparmsUser, _parmsConnection);                            
                             _adapterparms.SelectCommand = _oCmdparmsUser;
                             _adapterparms.Fill(_rsTable, "parms");
                         }
                         else
                         {
                             var _queryparms = "SELECT * FROM parms_cl";
-                            var _oCmdparmsUser = new System.Data.OleDb.OleDbCommand(_queryparms, _pthcon);
+                            var _oCmdparmsUser = new System.Data.OleDb.OleDbCommand(_queryparms, _parmsConnection);
                             _adapterparms.SelectCommand = _oCmdparmsUser;
                             _adapterparms.Fill(_rsTable, "parms");
                         }
@@ -493,7 +493,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             {
                 // The adapters open and close their own connections when Fill gets a closed one.
                 // These calls close whatever is still open.
-                _pthcon.Close();
+                _parmsConnection.Close();
                 _connection.Close();
             }
         }

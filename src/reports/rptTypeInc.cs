@@ -880,7 +880,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 
 		private void RptTypeInc_DataInitialize(object sender, EventArgs eArgs)
 		{
-			var ac = new System.Data.OleDb.OleDbConnection(DepUtilities.GetParmsConnectString());
+			var parmsConnection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetParmsConnectString());
 			var con = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
 			try
 			{
@@ -888,24 +888,24 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 				var sqlParams = new System.Collections.Generic.List<System.Data.OleDb.OleDbParameter>();
 				// Counts rows in the transaction table. Detail_Format reads only the first row's
 				// "trantot" value from this count.
-				System.Data.OleDb.OleDbCommand rsTemp = new System.Data.OleDb.OleDbCommand("Select count(tran_id) as TranTot from [transaction]", con);
-				System.Data.OleDb.OleDbDataAdapter docterDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
-				docterDataAdapter.SelectCommand = rsTemp;
-				docterDataAdapter.Fill(this._rsTemp,"transaction");
+				System.Data.OleDb.OleDbCommand transCountCommand = new System.Data.OleDb.OleDbCommand("Select count(tran_id) as TranTot from [transaction]", con);
+				System.Data.OleDb.OleDbDataAdapter transCountAdapter = new System.Data.OleDb.OleDbDataAdapter();
+				transCountAdapter.SelectCommand = transCountCommand;
+				transCountAdapter.Fill(this._rsTemp,"transaction");
 
-				System.Data.OleDb.OleDbCommand rsTemp2 = new System.Data.OleDb.OleDbCommand("Select count(savetransid) as TranTot from savefile", con);
-				System.Data.OleDb.OleDbDataAdapter docterDataAdapter2 = new System.Data.OleDb.OleDbDataAdapter();
-				docterDataAdapter2.SelectCommand = rsTemp2;
-				docterDataAdapter2.Fill(this._rsTemp2,"transaction");
+				System.Data.OleDb.OleDbCommand saveCountCommand = new System.Data.OleDb.OleDbCommand("Select count(savetransid) as TranTot from savefile", con);
+				System.Data.OleDb.OleDbDataAdapter saveCountAdapter = new System.Data.OleDb.OleDbDataAdapter();
+				saveCountAdapter.SelectCommand = saveCountCommand;
+				saveCountAdapter.Fill(this._rsTemp2,"transaction");
 
 				// TOP 1 guarantees at most one parameter row. Later code reads row 0 unchecked for
 				// the printer, "BusinessType", "Owner" and "Prod_Code" columns, so
 				// an empty Parms_CL table throws here and is rethrown.
-				System.Data.OleDb.OleDbCommand rsParms = new System.Data.OleDb.OleDbCommand("SELECT TOP 1 * FROM Parms_CL", ac);
-				var con3 = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
-				System.Data.OleDb.OleDbDataAdapter docterDataAdapter3 = new System.Data.OleDb.OleDbDataAdapter();
-				docterDataAdapter3.SelectCommand = rsParms;
-				docterDataAdapter3.Fill(this._rsParms,"parms");
+				System.Data.OleDb.OleDbCommand parmsCommand = new System.Data.OleDb.OleDbCommand("SELECT TOP 1 * FROM Parms_CL", parmsConnection);
+				var reportConnection = new System.Data.OleDb.OleDbConnection(DepUtilities.GetDepositConnectString());
+				System.Data.OleDb.OleDbDataAdapter parmsAdapter = new System.Data.OleDb.OleDbDataAdapter();
+				parmsAdapter.SelectCommand = parmsCommand;
+				parmsAdapter.Fill(this._rsParms,"parms");
 
 				// "ALL" or an empty selection reports across every saved file. Any other value
 				// filters on that file name.
@@ -960,17 +960,17 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					strSQL = strSQL + " Banks.Bank_RouteNo  ORDER BY" + " depositor.dep_name,payee.Taxable, Payee.Payee_Name, " + " Payee.Payee_Memo, Payee.Payee_CheckDte, Payee.Payee_CheckNo;";
 				}
 
-				System.Data.OleDb.OleDbCommand docterRows;
-				System.Data.OleDb.OleDbDataAdapter doctorDataAdapter;
+				System.Data.OleDb.OleDbCommand reportCommand;
+				System.Data.OleDb.OleDbDataAdapter reportAdapter;
 
-				// The main query uses its own deposit connection. The finally block closes only ac
-				// and con.
-				docterRows = new System.Data.OleDb.OleDbCommand(strSQL, con3);
-				docterRows.CommandTimeout = 30;
-				docterRows.Parameters.AddRange(sqlParams.ToArray());
-				doctorDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
-				doctorDataAdapter.SelectCommand = docterRows;
-				doctorDataAdapter.Fill(Data1,"Depositor");
+				// The main query uses its own deposit connection. The finally block closes only
+				// parmsConnection and con.
+				reportCommand = new System.Data.OleDb.OleDbCommand(strSQL, reportConnection);
+				reportCommand.CommandTimeout = 30;
+				reportCommand.Parameters.AddRange(sqlParams.ToArray());
+				reportAdapter = new System.Data.OleDb.OleDbDataAdapter();
+				reportAdapter.SelectCommand = reportCommand;
+				reportAdapter.Fill(Data1,"Depositor");
 
 				// When no rows come back, exitApp is set and the report is canceled. The code
 				// still goes on to set the counters and add fields, so the FetchData loop sees a
@@ -1057,19 +1057,19 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 								// otherwise.
 								bUserDefined = CheckForUserDefinedTable();
 								System.Data.OleDb.OleDbConnection acParms = new System.Data.OleDb.OleDbConnection(DepUtilities.GetParmsConnectString());
-								System.Data.OleDb.OleDbCommand rsParmsTable;
-								System.Data.OleDb.OleDbDataAdapter docDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
+								System.Data.OleDb.OleDbCommand captionsCommand;
+								System.Data.OleDb.OleDbDataAdapter captionsAdapter = new System.Data.OleDb.OleDbDataAdapter();
 
 								if (bUserDefined == true)
 								{
-									rsParmsTable = new System.Data.OleDb.OleDbCommand("SELECT * FROM Userdefined", acParms);
+									captionsCommand = new System.Data.OleDb.OleDbCommand("SELECT * FROM Userdefined", acParms);
 								}
 								else
 								{
-									rsParmsTable = new System.Data.OleDb.OleDbCommand("SELECT * FROM parms_cl", acParms);
+									captionsCommand = new System.Data.OleDb.OleDbCommand("SELECT * FROM parms_cl", acParms);
 								}
-								docDataAdapter.SelectCommand = rsParmsTable;
-								docDataAdapter.Fill(this._rsTable, "parms");
+								captionsAdapter.SelectCommand = captionsCommand;
+								captionsAdapter.Fill(this._rsTable, "parms");
 								// The custom headings come from the first row of the table just
 								// queried. With no row the designer headings stay.
 								if (this._rsTable.Tables[0].Rows.Count > 0)
@@ -1098,7 +1098,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 			}
 			finally
 			{
-				ac.Close();
+				parmsConnection.Close();
 				con.Close();
 			}
 		}
@@ -1135,13 +1135,13 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		private bool CheckForUserDefinedTable()
 		{
 			var con = new System.Data.OleDb.OleDbConnection(DepUtilities.GetParmsConnectString());
-			System.Data.DataSet rstemp  = new System.Data.DataSet();
+			System.Data.DataSet userDefined  = new System.Data.DataSet();
 			try
 			{
-				System.Data.OleDb.OleDbCommand rsTemp = new System.Data.OleDb.OleDbCommand("SELECT  * FROM UserDefined", con);
-				System.Data.OleDb.OleDbDataAdapter doctorDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
-				doctorDataAdapter.SelectCommand = rsTemp;
-				doctorDataAdapter.Fill(rstemp,"parms");
+				System.Data.OleDb.OleDbCommand userDefinedCommand = new System.Data.OleDb.OleDbCommand("SELECT  * FROM UserDefined", con);
+				System.Data.OleDb.OleDbDataAdapter userDefinedAdapter = new System.Data.OleDb.OleDbDataAdapter();
+				userDefinedAdapter.SelectCommand = userDefinedCommand;
+				userDefinedAdapter.Fill(userDefined,"parms");
 
 				return true;
 			}

@@ -240,7 +240,7 @@ namespace Fenlenix.EZDeopsitSlip
 
 					case "MICROnly":
 						this.Text = "MICROnly";
-						MircoOnly();
+						MICROnly();
 						break;
 
 					case "RptAcct2":
@@ -1000,7 +1000,7 @@ namespace Fenlenix.EZDeopsitSlip
 			}
 		}
 
-		private void MircoOnly()
+		private void MICROnly()
 		{
 			GrapeCity.ActiveReports.DepositSlip.reports.MICROnly rpt = new GrapeCity.ActiveReports.DepositSlip.reports.MICROnly();
 			try
