@@ -18,7 +18,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
 		/// </summary>
 		public enum Business
 		{
-			Church = 0,
+			Professional = 0,
 			Contractor = 1,
 			Default = 2,
 			Mailorder = 3,
@@ -26,7 +26,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
 			Hospital = 5,
 			NPO = 6,
 			Photographer = 7,
-			Cashier = 8,
+			Church = 8,
 			UserDefined = 99
 		}
 

@@ -1631,55 +1631,55 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
                 // Column captions depend on the configured business type. Cases that set only
                 // Label31 keep the other captions from the designer.
-                switch (Convert.ToInt16(_rsParms.Tables[0].Rows[0]["BusinessType"])) // 0 General, otherwise specific business type as below
+                switch (Convert.ToInt16(_rsParms.Tables[0].Rows[0]["BusinessType"]))
                 {
-                    case 0: //General
+                    case (int)DepUtilities.Business.Professional:
                         Label31.Text = "Client";
                         Label37.Text = "Project";
                         Label38.Text = "Hours";
 
                         break;
-                    case 1: //Business/Professional
+                    case (int)DepUtilities.Business.Contractor:
                         Label31.Text = "Client";
                         Label37.Text = "Service";
                         Label38.Text = "Project";
 
                         break;
-                    case 2: //Church
+                    case (int)DepUtilities.Business.Default:
                         Label31.Text = "Payer";
 
                         break;
-                    case 3: //Retail
+                    case (int)DepUtilities.Business.Mailorder:
                         Label31.Text = "Customer";
                         Label37.Text = "Customer No";
                         Label38.Text = "Order No";
 
                         break;
-                    case 4: //Real Estate
+                    case (int)DepUtilities.Business.RealEstate:
                         Label31.Text = "Tenant";
                         Label37.Text = "Unit/Apt";
                         Label38.Text = "Rental Period";
 
                         break;
-                    case 5: //Healthcare
+                    case (int)DepUtilities.Business.Hospital:
                         Label31.Text = "Patient";
                         Label37.Text = "Patient ID";
 
                         Label38.Text = "Memo";
                         break;
-                    case 6: //Non-Profit
+                    case (int)DepUtilities.Business.NPO:
                         Label31.Text = "Donor";
                         Label37.Text = "Event";
 
                         Label38.Text = "Memo";
                         break;
-                    case 7: //Auction
+                    case (int)DepUtilities.Business.Photographer:
                         Label31.Text = "Client";
                         Label37.Text = "Event";
 
                         Label38.Text = "Dates/Memo";
                         break;
-                    case 8: //Association
+                    case (int)DepUtilities.Business.Church:
                         Label31.Text = "Donor";
                         Label37.Text = "Event";
 
@@ -1688,7 +1688,7 @@ namespace GrapeCity.ActiveReports.DepositSlip
                     // For a user-defined type, the captions come from the UserDefined1, 3 and 4
                     // columns of the first row read into _rsTable: the UserDefined table, or
                     // Parms_CL when there is none. With no row the designer captions stay.
-                    case 99: //User defined
+                    case (int)DepUtilities.Business.UserDefined:
                         blnResult = CheckForUserDefinedTable();
 
                         OleDbDataAdapter objDataAdapter4 = new OleDbDataAdapter();

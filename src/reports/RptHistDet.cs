@@ -1275,48 +1275,45 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 					// memo2.
 					switch (Convert.ToInt16(_rsParms.Tables[0].Rows[0]["BusinessType"]))
 					{
-						case 0:
+						case (int)DepUtilities.Business.Professional:
 							Label31.Text = "Client";
 							Label13.Text = "Project";
 							Label37.Text = "Hours";
 							break;
-						case 1:
+						case (int)DepUtilities.Business.Contractor:
 							Label31.Text = "Client";
 							Label13.Text = "Service";
 							Label37.Text = "Project";
 							break;
-						case 2:
+						case (int)DepUtilities.Business.Default:
 							Label31.Text = "Payer";
 							break;
-						case 3:
+						case (int)DepUtilities.Business.Mailorder:
 							Label31.Text = "Customer";
 							Label13.Text = "Customer No";
 							Label37.Text = "Order No";
 							break;
-						case 4:
-							//'Tenant
+						case (int)DepUtilities.Business.RealEstate:
 							Label31.Text = "Tenant";
 							Label13.Text = "Unit/Apt";
 							Label37.Text = "Rental Period";
 							break;
-						case 5:
+						case (int)DepUtilities.Business.Hospital:
 							Label31.Text = "Patient";
 							Label13.Text = "Patient ID";
 							Label37.Text = "Memo";
 							break;
-						case 6:
-							//'Donor
+						case (int)DepUtilities.Business.NPO:
 							Label31.Text = "Donor";
 							Label13.Text = "Event";
 							Label37.Text = "Memo";
 							break;
-						case 7:
+						case (int)DepUtilities.Business.Photographer:
 							Label31.Text = "Client";
 							Label13.Text = "Event";
 							Label37.Text = "Dates/Memo";
 							break;
-						case 8:
-							//'Donor
+						case (int)DepUtilities.Business.Church:
 							Label31.Text = "Donor";
 							Label13.Text = "Event";
 							Label37.Text = "Memo";
@@ -1324,7 +1321,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 						// Type 99 takes header text from user settings. If the UserDefined table
 						// can be queried, it is loaded; otherwise parms_cl is loaded. The labels
 						// come from the first row of what was loaded; with no row they stay.
-						case 99:
+						case (int)DepUtilities.Business.UserDefined:
 							blnUserDefined = CheckForUserDefinedTable();
 							OleDbDataAdapter paramsDA = new OleDbDataAdapter();
 							if (blnUserDefined)

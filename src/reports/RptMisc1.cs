@@ -370,58 +370,50 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
             // must convert to Int16, or the exception is rethrown.
             switch (Convert.ToInt16( _rsParms.Tables[0].Rows[0]["BusinessType"]))
                 {
-                    case 0:
+                    case (int)DepUtilities.Business.Professional:
                         Label31.Text = "Client";
                         Label37.Text = "Project";
                         Label38.Text = "Hours";
                         break;
-                    case 1:
+                    case (int)DepUtilities.Business.Contractor:
                         Label31.Text = "Client";
                         Label37.Text = "Service";
                         Label38.Text = "Project";
                         break;
-                    //'Checks Only
-                    case 2:
+                    case (int)DepUtilities.Business.Default:
                         Label31.Text = "Payer";
                         break;
-                    //'Merchandise
-                    case 3:
+                    case (int)DepUtilities.Business.Mailorder:
                         Label31.Text = "Customer";
                         Label37.Text = "Customer No";
                         Label38.Text = "Order No";
                         break;
-                    //'Rental
-                    case 4:
+                    case (int)DepUtilities.Business.RealEstate:
                         Label31.Text = "Tenant";
                         Label37.Text = "Unit/Apt";
                         Label38.Text = "Rental Period";
                         break;
-                    //'Patient
-                    case 5:
+                    case (int)DepUtilities.Business.Hospital:
                         this.Label31.Text = "Patient";
                         this.Label37.Text = "Patient ID";
                         this.Label38.Text = "Memo";
                         break;
-                    //'Donor
-                    case 6:
+                    case (int)DepUtilities.Business.NPO:
                         Label31.Text = "Donor";
                         Label37.Text = "Event";
                         Label38.Text = "Memo";
                         break;
-                    //'Utilities
-                    case 7:
+                    case (int)DepUtilities.Business.Photographer:
                         Label31.Text = "Client";
                         Label37.Text = "Event";
                         Label38.Text = "Dates/Memo";
                         break;
-                    //'Sports
-                    case 8:
+                    case (int)DepUtilities.Business.Church:
                         Label31.Text = "Donor";
                         Label37.Text = "Event";
                         Label38.Text = "Memo";
                         break;
-                    //'User Defined
-                    case 99:
+                    case (int)DepUtilities.Business.UserDefined:
                         //verify User Defined parms are available
                         blDoesExist = CheckForUserDefinedTable();
                         OleDbDataAdapter adpUserDefined = new OleDbDataAdapter();

@@ -399,7 +399,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                 // Label31. Any label a case does not set keeps the text the designer gave it.
                 switch (Convert.ToInt16(_rsParms.Tables[0].Rows[0]["BusinessType"]))
                 {
-                    case (int)DepUtilities.Business.Church:
+                    case (int)DepUtilities.Business.Professional:
                         Label31.Text = "Client";
                         Label37.Text = "Project";
                         Label38.Text = "Hours";
@@ -437,7 +437,7 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
                         Label37.Text = "Event";
                         Label38.Text = "Dates/Memo";
                         break;
-                    case (int)DepUtilities.Business.Cashier:
+                    case (int)DepUtilities.Business.Church:
                         Label31.Text = "Donor";
                         Label37.Text = "Event";
                         Label38.Text = "Memo";

@@ -1009,50 +1009,50 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 						// "Memo" and "Misc".
 						switch (System.Convert.ToInt16(this._rsParms.Tables[0].Rows[0]["BusinessType"]))
 						{
-							case 0:
+							case (int)DepUtilities.Business.Professional:
 								this.Label31.Text = "Client";
 								this.Label37.Text = "Project";
 								this.Label38.Text = "Hours";
 								break;
-							case 1:
+							case (int)DepUtilities.Business.Contractor:
 								this.Label31.Text = "Client";
 								this.Label37.Text = "Service";
 								this.Label38.Text = "Project";
 								break;
-							case 2:
+							case (int)DepUtilities.Business.Default:
 								this.Label31.Text = "Payer";
 								break;
-							case 3:
+							case (int)DepUtilities.Business.Mailorder:
 								this.Label31.Text = "Customer";
 								this.Label37.Text = "Customer No";
 								this.Label38.Text = "Order No";
 								break;
-							case 4:
+							case (int)DepUtilities.Business.RealEstate:
 								this.Label31.Text = "Tenant";
 								this.Label37.Text = "Unit/Apt";
 								this.Label38.Text = "Rental Period";
 								break;
-							case 5:
+							case (int)DepUtilities.Business.Hospital:
 								this.Label31.Text = "Patient";
 								this.Label37.Text = "Patient ID";
 								this.Label38.Text = "Memo";
 								break;
-							case 6:
+							case (int)DepUtilities.Business.NPO:
 								this.Label31.Text = "Donor";
 								this.Label37.Text = "Event";
 								this.Label38.Text = "Memo";
 								break;
-							case 7:
+							case (int)DepUtilities.Business.Photographer:
 								this.Label31.Text = "Client";
 								this.Label37.Text = "Event";
 								this.Label38.Text = "Dates/Memo";
 								break;
-							case 8:
+							case (int)DepUtilities.Business.Church:
 								this.Label31.Text = "Donor";
 								this.Label37.Text = "Event";
 								this.Label38.Text = "Memo";
 								break;
-							case 99:
+							case (int)DepUtilities.Business.UserDefined:
 								// The UserDefined table is used when it can be read, and parms_cl
 								// otherwise.
 								bUserDefined = CheckForUserDefinedTable();
