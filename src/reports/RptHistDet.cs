@@ -907,46 +907,46 @@ namespace GrapeCity.ActiveReports.DepositSlip.reports
 		private DataSet _rsParms = new DataSet();
 		private DataSet _rsTable = new DataSet();
 		private int _RowCounter;
-		public string lblAddress;// As string
-		public string txtSubtotal;// As string
-		public string lblDepositor;// As string
-		public string lblRouting;// As string
-		public string lblBankName;// As string
-		public string lblBankAddress;// As string
-		public string lblBankAddr2;// As string
-		public string LblBankAddr3;// As string
-		public string txtTotalItems;// As string
-		public string txtDepDate;// As string
-		public string txtYear;// As string
-		public string txtDepNumber;// As string
-		public string txtTotalDeposit;// As string
-		public string lessCash;// As string
-		public string gGuid;// As string
-		public string gloc;// As string
-		public string txtCurrency;// As string
-		public string txtChecks;// As string
-		public string strDepID;// As string
-		public string ver;// As string
+		public string lblAddress;
+		public string txtSubtotal;
+		public string lblDepositor;
+		public string lblRouting;
+		public string lblBankName;
+		public string lblBankAddress;
+		public string lblBankAddr2;
+		public string LblBankAddr3;
+		public string txtTotalItems;
+		public string txtDepDate;
+		public string txtYear;
+		public string txtDepNumber;
+		public string txtTotalDeposit;
+		public string lessCash;
+		public string gGuid;
+		public string gloc;
+		public string txtCurrency;
+		public string txtChecks;
+		public string strDepID;
+		public string ver;
 		public string sSalesLoc;
-		public string strAccountNum;// As string'[3/10/16 - Account Changes v3.0.14.6]
-		public string DteTrans;// As string
-		public string AppMajor;// As string
-		public string AppMinor;// As string
-		public string AppRevision;// As string
-		public string payeeType;// As string
-		public string gblYear;// As string
-		public string DBCombo4;// As string
-		public string appPath;// As string
-		public string Text1;// As string
-		public string Text7;// As string
-		public string Text2;// As string
-		public bool blnPrintContact;// As Boolean
-		public bool label36Print;// As Boolean
-		public bool label41Print;// As Boolean
-		public bool blnDisplayroute;// As Boolean
-		public bool blnPrintAtTop;// As Boolean
-		public double gTotal;// As double
-		public double footerTotal;// As double
+		public string strAccountNum; // [3/10/16 - Account Changes v3.0.14.6]
+		public string DteTrans;
+		public string AppMajor;
+		public string AppMinor;
+		public string AppRevision;
+		public string payeeType;
+		public string gblYear;
+		public string DBCombo4;
+		public string appPath;
+		public string Text1;
+		public string Text7;
+		public string Text2;
+		public bool blnPrintContact;
+		public bool label36Print;
+		public bool label41Print;
+		public bool blnDisplayroute;
+		public bool blnPrintAtTop;
+		public double gTotal;
+		public double footerTotal;
 		public string Combo1;
 		public int _DataRecCount;
 		private string gLastPayee;

@@ -97,7 +97,6 @@ namespace Fenlenix.EZDeopsitSlip
 		public static string txtrolledNickels;
 		private static string connectStrngDeposit;
 
-		//---- added
 		private static string txtAccountNo;
 		public static string txtRolledDollars;
 		public static string txtRolledDollars_Val;
