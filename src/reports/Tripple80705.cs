@@ -1,12 +1,8 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Data.Odbc;
 using System.Drawing;
-using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using Microsoft.CSharp;
 using GrapeCity.ActiveReports.SectionReportModel;
 namespace GrapeCity.ActiveReports.DepositSlip.reports
 {
