@@ -1838,9 +1838,9 @@ namespace GrapeCity.ActiveReports.DepositSlip
 
                         }
                     }
-                    catch (Exception Ert)
+                    catch (Exception ex)
                     {
-                        throw Ert;
+                        throw ex;
                     }
 
                 }
@@ -1897,10 +1897,10 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 "  Licensed to " + _rsParms.Tables[0].Rows[0]["Owner"].ToString() + "  " +
                 _rsParms.Tables[0].Rows[0]["Prod_Code"].ToString();
             }
-            catch (Exception Ert)
+            catch (Exception ex)
             {
                 this.Cancel();
-                throw Ert;
+                throw ex;
             }
         }
 
@@ -1977,9 +1977,9 @@ namespace GrapeCity.ActiveReports.DepositSlip
                 }
 
             }
-            catch (Exception Ert)
+            catch (Exception ex)
             {
-                throw Ert;
+                throw ex;
             }
             finally
             {

@@ -1007,9 +1007,9 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.lblRouting = lblRouting;
 				rpt.sSalesLoc = sSalesLoc;
 			}
-			catch(Exception rExMO)
+			catch(Exception ex)
 			{
-				throw rExMO;
+				throw ex;
 			}
 			rpt.Run();
 			arvMain.Document = rpt.Document;
@@ -1065,9 +1065,9 @@ namespace Fenlenix.EZDeopsitSlip
 
 				rpt.DataSource = dTable;
 			}
-			catch(Exception rExC)
+			catch(Exception ex)
 			{
-				throw rExC;
+				throw ex;
 			}
 			rpt.Run();
 
@@ -1095,9 +1095,9 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.appPath = appPath;
 				rpt.DBCombo4 = DBCombo4;
 			}
-			catch(Exception vExa)
+			catch(Exception ex)
 			{
-				throw vExa;
+				throw ex;
 			}
 			rpt.Run();
 
@@ -1131,9 +1131,9 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
-			catch(Exception rCT)
+			catch(Exception ex)
 			{
-				throw rCT;
+				throw ex;
 			}
 			rpt.Run();
 			arvMain.Document = rpt.Document;
@@ -1158,9 +1158,9 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
-			catch(Exception rCTD)
+			catch(Exception ex)
 			{
-				throw rCTD;
+				throw ex;
 			}
 			rpt.Run();
 			arvMain.Document = rpt.Document;
@@ -1185,9 +1185,9 @@ namespace Fenlenix.EZDeopsitSlip
 				rpt.strDepID = strDepID;
 				rpt.sSalesLoc = sSalesLoc;
 			}
-			catch(Exception rBDS)
+			catch(Exception ex)
 			{
-				throw rBDS;
+				throw ex;
 			}
 			rpt.Run();
 			arvMain.Document = rpt.Document;
@@ -1288,9 +1288,9 @@ namespace Fenlenix.EZDeopsitSlip
 
 				rpt.DataSource = dTable;
 			}
-			catch(Exception rBS3)
+			catch(Exception ex)
 			{
-				throw rBS3;
+				throw ex;
 			}
 			rpt.Run();
 
